@@ -1,0 +1,52 @@
+namespace CYBEMEX
+{
+    partial class UGridGroupRing
+    {
+        ///<summary>
+        /// 必需的设计器变量。
+        ///</summary>
+        private System.ComponentModel.IContainer components = null;
+
+        ///<summary>
+        /// 清理所有正在使用的资源。
+        ///</summary>
+        ///<param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.fgGrid)).BeginInit();
+            // 
+            // fgGrid
+            // 
+            this.fgGrid.Name = "fgGrid";
+            this.fgGrid.Size = new System.Drawing.Size(584, 500);
+            // 
+            // UGridGroupRing
+            // 
+            this.Name = "UGridGroupRing";
+            this.Size = new System.Drawing.Size(584, 500);
+            ((System.ComponentModel.ISupportInitialize)(this.fgGrid)).EndInit();
+
+        }
+
+        #endregion
+
+
+    }
+}

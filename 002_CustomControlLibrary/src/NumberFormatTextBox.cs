@@ -39,11 +39,9 @@ namespace CustomControlLibrary
         public EnterDelegate dlEnterClick = null;
         
 
-        [DllImport("user32.dll")]
-        private static extern bool MessageBeep(uint uType);
+        private static bool MessageBeep(uint uType) { System.Media.SystemSounds.Beep.Play(); return true; }
 
-        [DllImport("user32.dll")]
-        private static extern bool GetCaretPos(ref Point point);
+        private bool GetCaretPos(ref Point point) { point = GetPositionFromCharIndex(SelectionStart); return true; }
         
         public NumberFormatTextBox()
         {

@@ -22,23 +22,20 @@ namespace CustomControlLibrary
 		/// 系统Beep API源
 		/// </summary>
 		/// <returns></returns>
-		[DllImport( "user32", EntryPoint="MessageBeep" )]
-		public static extern bool MessageBeep();
+		public static bool MessageBeep() { System.Media.SystemSounds.Beep.Play(); return true; }
 		/// <summary>
 		/// 取光标位置API
 		/// </summary>
 		/// <param name="lpPoint"></param>
 		/// <returns></returns>
-		[DllImport( "user32", EntryPoint="GetCaretPos" )]
-		public static extern bool GetCaretPos(ref Point lpPoint);
+		public bool GetCaretPos(ref Point lpPoint) { lpPoint = GetPositionFromCharIndex(SelectionStart); return true; }
 		/// <summary>
 		/// 设置光标位置API
 		/// </summary>
 		/// <param name="X"></param>
 		/// <param name="Y"></param>
 		/// <returns></returns>
-		[DllImport( "user32", EntryPoint="SetCaretPos" )]
-		public static extern bool SetCaretPos(int X, int Y );
+		public bool SetCaretPos(int X, int Y ) { SelectionStart = GetCharIndexFromPosition(new Point(X, Y)); return true; }
 
 		private void InitializeComponent()
 		{

@@ -844,8 +844,6 @@ namespace CYBEMEX {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class t_groupringparaRow : global::System.Data.DataRow {
             
-            private t_groupringparaDataTable tablet_groupringpara;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int group_id {
                 get {

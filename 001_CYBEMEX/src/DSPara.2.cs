@@ -7,7 +7,351 @@ namespace CYBEMEX {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSPara : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class t_branch_kDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnModual_num;
+            
+            private global::System.Data.DataColumn columnPort_no;
+            
+            private global::System.Data.DataColumn columninstall;
+            
+            private global::System.Data.DataColumn columnPort_type;
+            
+            private global::System.Data.DataColumn columnflex_remark;
+            
+            private global::System.Data.DataColumn columnFlex_code1;
+            
+            private global::System.Data.DataColumn columnFlex_code2;
+            
+            private global::System.Data.DataColumn columnFlex_code3;
+            
+            private global::System.Data.DataColumn columnFlex_code4;
+            
+            private global::System.Data.DataColumn columnSwitch;
+            
+            private global::System.Data.DataColumn columntemp4;
+            
+            private global::System.Data.DataColumn columnColor_ring;
+            
+            private global::System.Data.DataColumn columnliandong_trans;
+            
+            private global::System.Data.DataColumn columnMeeting;
+            
+            private global::System.Data.DataColumn columnPassword_switch;
+            
+            private global::System.Data.DataColumn columnWake;
+            
+            private global::System.Data.DataColumn columnAvoid_break_in;
+            
+            private global::System.Data.DataColumn columnAvoid_break;
+            
+            private global::System.Data.DataColumn columnLeave_trans;
+            
+            private global::System.Data.DataColumn columnNo_answer_trans;
+            
+            private global::System.Data.DataColumn columnBusy_trans;
+            
+            private global::System.Data.DataColumn columnHotline;
+            
+            private global::System.Data.DataColumn columnHotline_time;
+            
+            private global::System.Data.DataColumn columnBusy_in_wait;
+            
+            private global::System.Data.DataColumn columnTalk_in_wait;
+            
+            private global::System.Data.DataColumn columnBusy_local_wait;
+            
+            private global::System.Data.DataColumn columnTalk_local_wait;
+            
+            private global::System.Data.DataColumn columnBusy_in_recall;
+            
+            private global::System.Data.DataColumn columnBusy_out_recall;
+            
+            private global::System.Data.DataColumn columnBusy_local_recall;
+            
+            private global::System.Data.DataColumn columnFork_trans;
+            
+            private global::System.Data.DataColumn columnCalled_Flash;
+            
+            private global::System.Data.DataColumn columnCalling_FlashInner;
+            
+            private global::System.Data.DataColumn columnCalling_FlashOut;
+            
+            private global::System.Data.DataColumn columnReduce_dail;
+            
+            private global::System.Data.DataColumn columnfwpj_func;
+            
+            private global::System.Data.DataColumn columnLimit_switch;
+            
+            private global::System.Data.DataColumn columnLimit_time;
+            
+            private global::System.Data.DataColumn columnIDD_limit;
+            
+            private global::System.Data.DataColumn columnDDD_limit;
+            
+            private global::System.Data.DataColumn columnIDD_IP_limit;
+            
+            private global::System.Data.DataColumn columnDDD_IP_limit;
+            
+            private global::System.Data.DataColumn columnInformation_limit;
+            
+            private global::System.Data.DataColumn columnInter_limit;
+            
+            private global::System.Data.DataColumn columnLocal_limit;
+            
+            private global::System.Data.DataColumn columnOffice_limit;
+            
+            private global::System.Data.DataColumn columnCallee_limit;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_branch_kDataTable() {
+                this.TableName = "t_branch_k";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal t_branch_kDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected t_branch_kDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Modual_numColumn {
+                get {
+                    return this.columnModual_num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Port_noColumn {
+                get {
+                    return this.columnPort_no;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn installColumn {
+                get {
+                    return this.columninstall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Port_typeColumn {
+                get {
+                    return this.columnPort_type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn flex_remarkColumn {
+                get {
+                    return this.columnflex_remark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Flex_code1Column {
+                get {
+                    return this.columnFlex_code1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Flex_code2Column {
+                get {
+                    return this.columnFlex_code2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Flex_code3Column {
+                get {
+                    return this.columnFlex_code3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Flex_code4Column {
+                get {
+                    return this.columnFlex_code4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SwitchColumn {
+                get {
+                    return this.columnSwitch;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn temp4Column {
+                get {
+                    return this.columntemp4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Color_ringColumn {
+                get {
+                    return this.columnColor_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn liandong_transColumn {
+                get {
+                    return this.columnliandong_trans;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeetingColumn {
+                get {
+                    return this.columnMeeting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Password_switchColumn {
+                get {
+                    return this.columnPassword_switch;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WakeColumn {
+                get {
+                    return this.columnWake;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Avoid_break_inColumn {
+                get {
+                    return this.columnAvoid_break_in;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Avoid_breakColumn {
+                get {
+                    return this.columnAvoid_break;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Leave_transColumn {
+                get {
+                    return this.columnLeave_trans;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn No_answer_transColumn {
+                get {
+                    return this.columnNo_answer_trans;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_transColumn {
+                get {
+                    return this.columnBusy_trans;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HotlineColumn {
+                get {
+                    return this.columnHotline;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Hotline_timeColumn {
+                get {
+                    return this.columnHotline_time;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_in_waitColumn {
+                get {
+                    return this.columnBusy_in_wait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Talk_in_waitColumn {
+                get {
+                    return this.columnTalk_in_wait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_local_waitColumn {
+                get {
+                    return this.columnBusy_local_wait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Talk_local_waitColumn {
+                get {
+                    return this.columnTalk_local_wait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_in_recallColumn {
+                get {
+                    return this.columnBusy_in_recall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_out_recallColumn {
+                get {
+                    return this.columnBusy_out_recall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Busy_local_recallColumn {
+                get {
+                    return this.columnBusy_local_recall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Fork_transColumn {
+                get {
+                    return this.columnFork_trans;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Called_FlashColumn {

@@ -12,7 +12,335 @@ namespace CYBEMEX {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class t_officeDataTable : DataTable, IEnumerable {
+            
+            private global::System.Data.DataColumn columnOffice_num;
+            
+            private global::System.Data.DataColumn columnRow_num;
+            
+            private global::System.Data.DataColumn columnPrefix;
+            
+            private global::System.Data.DataColumn columnPrefix_type;
+            
+            private global::System.Data.DataColumn columnDelay_time;
+            
+            private global::System.Data.DataColumn columnLevel0;
+            
+            private global::System.Data.DataColumn columnLevel1;
+            
+            private global::System.Data.DataColumn columnLevel2;
+            
+            private global::System.Data.DataColumn columnLevel3;
+            
+            private global::System.Data.DataColumn columnLevel4;
+            
+            private global::System.Data.DataColumn columnLevel5;
+            
+            private global::System.Data.DataColumn columnLevel6;
+            
+            private global::System.Data.DataColumn columnLevel7;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_officeDataTable() {
+                this.TableName = "t_office";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal t_officeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected t_officeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Office_numColumn {
+                get {
+                    return this.columnOffice_num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Row_numColumn {
+                get {
+                    return this.columnRow_num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrefixColumn {
+                get {
+                    return this.columnPrefix;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Prefix_typeColumn {
+                get {
+                    return this.columnPrefix_type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Delay_timeColumn {
+                get {
+                    return this.columnDelay_time;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level0Column {
+                get {
+                    return this.columnLevel0;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level1Column {
+                get {
+                    return this.columnLevel1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level2Column {
+                get {
+                    return this.columnLevel2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level3Column {
+                get {
+                    return this.columnLevel3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level4Column {
+                get {
+                    return this.columnLevel4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level5Column {
+                get {
+                    return this.columnLevel5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level6Column {
+                get {
+                    return this.columnLevel6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Level7Column {
+                get {
+                    return this.columnLevel7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_officeRow this[int index] {
+                get {
+                    return ((t_officeRow)(this.Rows[index]));
+                }
+            }
+            
+            public event t_officeRowChangeEventHandler t_officeRowChanging;
+            
+            public event t_officeRowChangeEventHandler t_officeRowChanged;
+            
+            public event t_officeRowChangeEventHandler t_officeRowDeleting;
+            
+            public event t_officeRowChangeEventHandler t_officeRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addt_officeRow(t_officeRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_officeRow Addt_officeRow(string Office_num, int Row_num, string Prefix, string Prefix_type, string Delay_time, string Level0, string Level1, string Level2, string Level3, string Level4, string Level5, string Level6, string Level7) {
+                t_officeRow rowt_officeRow = ((t_officeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Office_num,
+                        Row_num,
+                        Prefix,
+                        Prefix_type,
+                        Delay_time,
+                        Level0,
+                        Level1,
+                        Level2,
+                        Level3,
+                        Level4,
+                        Level5,
+                        Level6,
+                        Level7};
+                rowt_officeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowt_officeRow);
+                return rowt_officeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_officeRow FindByOffice_numRow_num(string Office_num, int Row_num) {
+                return ((t_officeRow)(this.Rows.Find(new object[] {
+                            Office_num,
+                            Row_num})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                t_officeDataTable cln = ((t_officeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new t_officeDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOffice_num = base.Columns["Office_num"];
+                this.columnRow_num = base.Columns["Row_num"];
+                this.columnPrefix = base.Columns["Prefix"];
+                this.columnPrefix_type = base.Columns["Prefix_type"];
+                this.columnDelay_time = base.Columns["Delay_time"];
+                this.columnLevel0 = base.Columns["Level0"];
+                this.columnLevel1 = base.Columns["Level1"];
+                this.columnLevel2 = base.Columns["Level2"];
+                this.columnLevel3 = base.Columns["Level3"];
+                this.columnLevel4 = base.Columns["Level4"];
+                this.columnLevel5 = base.Columns["Level5"];
+                this.columnLevel6 = base.Columns["Level6"];
+                this.columnLevel7 = base.Columns["Level7"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnOffice_num = new global::System.Data.DataColumn("Office_num", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffice_num);
+                this.columnRow_num = new global::System.Data.DataColumn("Row_num", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRow_num);
+                this.columnPrefix = new global::System.Data.DataColumn("Prefix", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrefix);
+                this.columnPrefix_type = new global::System.Data.DataColumn("Prefix_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrefix_type);
+                this.columnDelay_time = new global::System.Data.DataColumn("Delay_time", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDelay_time);
+                this.columnLevel0 = new global::System.Data.DataColumn("Level0", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel0);
+                this.columnLevel1 = new global::System.Data.DataColumn("Level1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel1);
+                this.columnLevel2 = new global::System.Data.DataColumn("Level2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel2);
+                this.columnLevel3 = new global::System.Data.DataColumn("Level3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel3);
+                this.columnLevel4 = new global::System.Data.DataColumn("Level4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel4);
+                this.columnLevel5 = new global::System.Data.DataColumn("Level5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel5);
+                this.columnLevel6 = new global::System.Data.DataColumn("Level6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel6);
+                this.columnLevel7 = new global::System.Data.DataColumn("Level7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLevel7);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnOffice_num,
+                                this.columnRow_num}, true));
+                this.columnOffice_num.AllowDBNull = false;
+                this.columnRow_num.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_officeRow Newt_officeRow() {
+                return ((t_officeRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new t_officeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(t_officeRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.t_officeRowChanged != null)) {
+                    this.t_officeRowChanged(this, new t_officeRowChangeEvent(((t_officeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.t_officeRowChanging != null)) {
+                    this.t_officeRowChanging(this, new t_officeRowChangeEvent(((t_officeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.t_officeRowDeleted != null)) {
+                    this.t_officeRowDeleted(this, new t_officeRowChangeEvent(((t_officeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.t_officeRowDeleting != null)) {
+                    this.t_officeRowDeleting(this, new t_officeRowChangeEvent(((t_officeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removet_officeRow(t_officeRow row) {
+                this.Rows.Remove(row);
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {

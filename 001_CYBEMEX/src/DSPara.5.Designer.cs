@@ -6,6 +6,119 @@ namespace CYBEMEX {
     ///</summary>
     public partial class DSPara : global::System.Data.DataSet {
         public partial class t_prefixRow : global::System.Data.DataRow {
+            
+            private t_prefixDataTable tablet_prefix;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal t_prefixRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablet_prefix = ((t_prefixDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Prefix_num {
+                get {
+                    return ((string)(this[this.tablet_prefix.Prefix_numColumn]));
+                }
+                set {
+                    this[this.tablet_prefix.Prefix_numColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Row_num {
+                get {
+                    return ((string)(this[this.tablet_prefix.Row_numColumn]));
+                }
+                set {
+                    this[this.tablet_prefix.Row_numColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string prefix_type {
+                get {
+                    return ((string)(this[this.tablet_prefix.prefix_typeColumn]));
+                }
+                set {
+                    this[this.tablet_prefix.prefix_typeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string prefix {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_prefix.prefixColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“t_prefix”中列“prefix”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_prefix.prefixColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Duty_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_prefix.Duty_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“t_prefix”中列“Duty_type”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_prefix.Duty_typeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Num_length {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_prefix.Num_lengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“t_prefix”中列“Num_length”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_prefix.Num_lengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Route {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_prefix.RouteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“t_prefix”中列“Route”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_prefix.RouteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Identity_select {
+                get {
+                    try {
+                        return ((string)(this[this.tablet_prefix.Identity_selectColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“t_prefix”中列“Identity_select”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablet_prefix.Identity_selectColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Wait_Analyse {

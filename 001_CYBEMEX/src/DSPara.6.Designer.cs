@@ -6,18 +6,10 @@ namespace CYBEMEX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DSPara")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DSPara : global::System.Data.DataSet
     {
         public partial class t_call_sourceRow : global::System.Data.DataRow
         {
-            private t_call_sourceDataTable tablet_call_source;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string source_type_CN

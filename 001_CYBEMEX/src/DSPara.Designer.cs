@@ -3,7 +3,441 @@ namespace CYBEMEX {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSPara : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class t_branchDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnModual_num;
+            
+            private global::System.Data.DataColumn columnPort_no;
+            
+            private global::System.Data.DataColumn columninstall;
+            
+            private global::System.Data.DataColumn columnPort_type;
+            
+            private global::System.Data.DataColumn columnflex_remark;
+            
+            private global::System.Data.DataColumn columnCall_source;
+            
+            private global::System.Data.DataColumn columnZYTJ;
+            
+            private global::System.Data.DataColumn columnMCJS;
+            
+            private global::System.Data.DataColumn columnrec;
+            
+            private global::System.Data.DataColumn columnrecInside;
+            
+            private global::System.Data.DataColumn columnFlex_switch1;
+            
+            private global::System.Data.DataColumn columnFlex_code1;
+            
+            private global::System.Data.DataColumn columnFlex_switch2;
+            
+            private global::System.Data.DataColumn columnFlex_code2;
+            
+            private global::System.Data.DataColumn columnFlex_switch3;
+            
+            private global::System.Data.DataColumn columnFlex_code3;
+            
+            private global::System.Data.DataColumn columnFlex_switch4;
+            
+            private global::System.Data.DataColumn columnFlex_code4;
+            
+            private global::System.Data.DataColumn columnFee_local;
+            
+            private global::System.Data.DataColumn columnFee_out;
+            
+            private global::System.Data.DataColumn columnPrivilege_user;
+            
+            private global::System.Data.DataColumn columnCYBEMEX;
+            
+            private global::System.Data.DataColumn columnMicroPhoneSelect;
+            
+            private global::System.Data.DataColumn columnMicroPhoneAutoAnswer;
+            
+            private global::System.Data.DataColumn columnSec_Switch;
+            
+            private global::System.Data.DataColumn columnSend_code;
+            
+            private global::System.Data.DataColumn columncallerid;
+            
+            private global::System.Data.DataColumn columnCall_group;
+            
+            private global::System.Data.DataColumn columnPort_group;
+            
+            private global::System.Data.DataColumn columnWHHZ;
+            
+            private global::System.Data.DataColumn columnGroup_call;
+            
+            private global::System.Data.DataColumn columnFirst_ring;
+            
+            private global::System.Data.DataColumn columnSecond_ring;
+            
+            private global::System.Data.DataColumn columntemp2;
+            
+            private global::System.Data.DataColumn columnLocal_ring;
+            
+            private global::System.Data.DataColumn columnCallee_ring;
+            
+            private global::System.Data.DataColumn columnWake_ring;
+            
+            private global::System.Data.DataColumn columntemp3;
+            
+            private global::System.Data.DataColumn columnVoiceMail;
+            
+            private global::System.Data.DataColumn columnhaoma_type;
+            
+            private global::System.Data.DataColumn columnBroadcastFlag;
+            
+            private global::System.Data.DataColumn columnDJDK;
+            
+            private t_branchRowChangeEventHandler w;
+            
+            private t_branchRowChangeEventHandler z;
+            
+            private t_branchRowChangeEventHandler aa;
+            
+            private t_branchRowChangeEventHandler ab;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public t_branchDataTable() {
+                this.TableName = "t_branch";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal t_branchDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected t_branchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Modual_numColumn {
+                get {
+                    return this.columnModual_num;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Port_noColumn {
+                get {
+                    return this.columnPort_no;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn installColumn {
+                get {
+                    return this.columninstall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Port_typeColumn {
+                get {
+                    return this.columnPort_type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn flex_remarkColumn {
+                get {
+                    return this.columnflex_remark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Call_sourceColumn {
+                get {
+                    return this.columnCall_source;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ZYTJColumn {
+                get {
+                    return this.columnZYTJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MCJSColumn {
+                get {
+                    return this.columnMCJS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn recColumn {
+                get {
+                    return this.columnrec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn recInsideColumn {
+                get {
+                    return this.columnrecInside;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_switch1Column {
+                get {
+                    return this.columnFlex_switch1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_code1Column {
+                get {
+                    return this.columnFlex_code1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_switch2Column {
+                get {
+                    return this.columnFlex_switch2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_code2Column {
+                get {
+                    return this.columnFlex_code2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_switch3Column {
+                get {
+                    return this.columnFlex_switch3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_code3Column {
+                get {
+                    return this.columnFlex_code3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_switch4Column {
+                get {
+                    return this.columnFlex_switch4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Flex_code4Column {
+                get {
+                    return this.columnFlex_code4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Fee_localColumn {
+                get {
+                    return this.columnFee_local;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Fee_outColumn {
+                get {
+                    return this.columnFee_out;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Privilege_userColumn {
+                get {
+                    return this.columnPrivilege_user;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CYBEMEXColumn {
+                get {
+                    return this.columnCYBEMEX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MicroPhoneSelectColumn {
+                get {
+                    return this.columnMicroPhoneSelect;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MicroPhoneAutoAnswerColumn {
+                get {
+                    return this.columnMicroPhoneAutoAnswer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Sec_SwitchColumn {
+                get {
+                    return this.columnSec_Switch;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Send_codeColumn {
+                get {
+                    return this.columnSend_code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn calleridColumn {
+                get {
+                    return this.columncallerid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Call_groupColumn {
+                get {
+                    return this.columnCall_group;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Port_groupColumn {
+                get {
+                    return this.columnPort_group;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WHHZColumn {
+                get {
+                    return this.columnWHHZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Group_callColumn {
+                get {
+                    return this.columnGroup_call;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn First_ringColumn {
+                get {
+                    return this.columnFirst_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Second_ringColumn {
+                get {
+                    return this.columnSecond_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn temp2Column {
+                get {
+                    return this.columntemp2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Local_ringColumn {
+                get {
+                    return this.columnLocal_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Callee_ringColumn {
+                get {
+                    return this.columnCallee_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Wake_ringColumn {
+                get {
+                    return this.columnWake_ring;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn temp3Column {
+                get {
+                    return this.columntemp3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VoiceMailColumn {
+                get {
+                    return this.columnVoiceMail;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn haoma_typeColumn {
+                get {
+                    return this.columnhaoma_type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BroadcastFlagColumn {
+                get {
+                    return this.columnBroadcastFlag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DJDKColumn {
+                get {
+                    return this.columnDJDK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public t_branchRow this[int index] {
+                get {
+                    return ((t_branchRow)(this.Rows[index]));
+                }
+            }
             
             #region Static Methods
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -70,6 +504,20 @@ namespace CYBEMEX {
             #endregion
 
             #region t_branchRowChanged, t_branchRowDeleting, t_branchRowDeleted event handlers.
+            /// <summary>
+            ///Occurs when the Row changing.
+            ///</summary>
+            public event t_branchRowChangeEventHandler t_branchRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.w += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.w -= value;
+                }
+            }
+            
             /// <summary>
             ///Occurs when the Row is changed.
             ///</summary>

@@ -642,6 +642,217 @@ namespace CYBEMEX {
                 this.columnhaoma_type = base.Columns["haoma_type"];
                 this.columnRcvCallIdPath = base.Columns["RcvCallIdPath"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnModual_num = new global::System.Data.DataColumn("Modual_num", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModual_num);
+                this.columnPort_no = new global::System.Data.DataColumn("Port_no", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPort_no);
+                this.columnInstall = new global::System.Data.DataColumn("Install", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInstall);
+                this.columnPort_type = new global::System.Data.DataColumn("Port_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPort_type);
+                this.columnremark = new global::System.Data.DataColumn("remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark);
+                this.columnCall_source = new global::System.Data.DataColumn("Call_source", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCall_source);
+                this.columnZYTJ = new global::System.Data.DataColumn("ZYTJ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZYTJ);
+                this.columnrec = new global::System.Data.DataColumn("rec", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrec);
+                this.columnOut_switch = new global::System.Data.DataColumn("Out_switch", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOut_switch);
+                this.columnIn_switch = new global::System.Data.DataColumn("In_switch", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_switch);
+                this.columnPort_direction = new global::System.Data.DataColumn("Port_direction", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPort_direction);
+                this.columnCircuit_num = new global::System.Data.DataColumn("Circuit_num", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCircuit_num);
+                this.columnFee_out = new global::System.Data.DataColumn("Fee_out", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFee_out);
+                this.columnFee_out_type = new global::System.Data.DataColumn("Fee_out_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFee_out_type);
+                this.columnSend_type = new global::System.Data.DataColumn("Send_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSend_type);
+                this.columnCaller_type = new global::System.Data.DataColumn("Caller_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCaller_type);
+                this.columnSend_code = new global::System.Data.DataColumn("Send_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSend_code);
+                this.columnStart_out = new global::System.Data.DataColumn("Start_out", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStart_out);
+                this.columnOut_virtual = new global::System.Data.DataColumn("Out_virtual", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOut_virtual);
+                this.columnout_caller = new global::System.Data.DataColumn("out_caller", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnout_caller);
+                this.columnout_caller_index = new global::System.Data.DataColumn("out_caller_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnout_caller_index);
+                this.columnout_callee = new global::System.Data.DataColumn("out_callee", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnout_callee);
+                this.columnout_callee_index = new global::System.Data.DataColumn("out_callee_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnout_callee_index);
+                this.columnout_callee_hbmd = new global::System.Data.DataColumn("out_callee_hbmd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnout_callee_hbmd);
+                this.columnCall_group = new global::System.Data.DataColumn("Call_group", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCall_group);
+                this.columnPort_group = new global::System.Data.DataColumn("Port_group", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPort_group);
+                this.columnGroup_call = new global::System.Data.DataColumn("Group_call", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGroup_call);
+                this.columnFee_in = new global::System.Data.DataColumn("Fee_in", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFee_in);
+                this.columnCallee_type = new global::System.Data.DataColumn("Callee_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCallee_type);
+                this.columnIn_call = new global::System.Data.DataColumn("In_call", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_call);
+                this.columnNo_answer = new global::System.Data.DataColumn("No_answer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNo_answer);
+                this.columnReceive_code = new global::System.Data.DataColumn("Receive_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceive_code);
+                this.columnEngross_sure = new global::System.Data.DataColumn("Engross_sure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEngross_sure);
+                this.columnStart_in = new global::System.Data.DataColumn("Start_in", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStart_in);
+                this.columnIn_virtual = new global::System.Data.DataColumn("In_virtual", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_virtual);
+                this.columnIn_caller = new global::System.Data.DataColumn("In_caller", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_caller);
+                this.columnIn_caller_index = new global::System.Data.DataColumn("In_caller_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_caller_index);
+                this.columnIn_callee = new global::System.Data.DataColumn("In_callee", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_callee);
+                this.columnIn_callee_index = new global::System.Data.DataColumn("In_callee_index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_callee_index);
+                this.columnIn_caller_hbmd = new global::System.Data.DataColumn("In_caller_hbmd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_caller_hbmd);
+                this.columnIn_callee_hbmd = new global::System.Data.DataColumn("In_callee_hbmd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIn_callee_hbmd);
+                this.columnLastCallPassSwitch = new global::System.Data.DataColumn("LastCallPassSwitch", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLastCallPassSwitch);
+                this.columnhaoma_type = new global::System.Data.DataColumn("haoma_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhaoma_type);
+                this.columnRcvCallIdPath = new global::System.Data.DataColumn("RcvCallIdPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRcvCallIdPath);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnModual_num,
+                                this.columnPort_no}, true));
+                this.columnModual_num.AllowDBNull = false;
+                this.columnPort_no.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public t_trunkRow Newt_trunkRow() {
+                return ((t_trunkRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new t_trunkRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(t_trunkRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.t_trunkRowChanged != null)) {
+                    this.t_trunkRowChanged(this, new t_trunkRowChangeEvent(((t_trunkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.t_trunkRowChanging != null)) {
+                    this.t_trunkRowChanging(this, new t_trunkRowChangeEvent(((t_trunkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.t_trunkRowDeleted != null)) {
+                    this.t_trunkRowDeleted(this, new t_trunkRowChangeEvent(((t_trunkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.t_trunkRowDeleting != null)) {
+                    this.t_trunkRowDeleting(this, new t_trunkRowChangeEvent(((t_trunkRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removet_trunkRow(t_trunkRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DSPara ds = new DSPara();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "t_trunkDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
         
         public partial class t_prefixDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -727,8 +938,8 @@ namespace CYBEMEX {
                 // before the typed handler is raised. The typed handler is raised only when one is
                 // attached.
                 base.OnRowChanged(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
+                if ((this.t_prefixRowChangedHandler != null)) {
+                    this.t_prefixRowChangedHandler(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
                 }
             }
             
@@ -737,8 +948,8 @@ namespace CYBEMEX {
                 // This runs before the change is committed. An exception thrown by either handler
                 // aborts the change.
                 base.OnRowChanging(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
+                if ((this.t_prefixRowChangingHandler != null)) {
+                    this.t_prefixRowChangingHandler(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
                 }
             }
             
@@ -747,8 +958,8 @@ namespace CYBEMEX {
                 // By this point the row is already marked Deleted. Reading its current values in a
                 // handler throws, and only original-version values are readable.
                 base.OnRowDeleted(e);
-                if ((this.af != null)) {
-                    this.af(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
+                if ((this.t_prefixRowDeletedHandler != null)) {
+                    this.t_prefixRowDeletedHandler(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
                 }
             }
             
@@ -757,8 +968,8 @@ namespace CYBEMEX {
                 // This fires before the row is marked Deleted, so handlers can still read the
                 // row's current values.
                 base.OnRowDeleting(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
+                if ((this.t_prefixRowDeletingHandler != null)) {
+                    this.t_prefixRowDeletingHandler(this, new t_prefixRowChangeEvent(((t_prefixRow)(e.Row)), e.Action));
                 }
             }
             

@@ -10,7 +10,7 @@ namespace CYBEMEX
 	{
 		/// <summary>
 		/// Entries are the row key from GetKeyValue plus the column name, lowercased. For example,
-		/// key fields 5 and "x" with column Name give "-5-xname".
+		/// key fields 5 and "x" with column Name give "-5-x-name".
 		/// </summary>
 		ArrayList  arrayVerifyData = new ArrayList() ;
 		ArrayList  arrayModifyData = new ArrayList(); 
@@ -49,8 +49,7 @@ namespace CYBEMEX
 			string temp = GetKeyValue(rowNum) ;
 			for(int i=0; i<arrayModifyData.Count; i++)
 			{
-				// This matches entries by prefix. A row key that is a prefix of another row's key
-				// also removes that row's entries, for example "-1" against "-12".
+				// This matches entries by prefix. The key ends in '-', so "-1-" does not match "-12-".
 				if(arrayModifyData[i].ToString().IndexOf(temp) == 0)
 				{
 					arrayModifyData.RemoveAt(i) ;
@@ -110,7 +109,7 @@ namespace CYBEMEX
 					// out-of-range row or a missing column is logged, and "" is returned.
 					value = value + "-" + uParent.dtDataTable.Rows[rowNum][uParent.cDGridStyle.arrayKey[i]].ToString();
 				}
-			    return value.ToLower() ;
+			    return (value + "-").ToLower() ;
 			 }
 			 catch(Exception hp)
 			 {

@@ -15,9 +15,9 @@ namespace CYBEMEX
 		public CFrameManager cFrameManager;
 		
 		/// <summary>
-		/// Passed unchanged to every grid's InitControl, and nothing in this class ever assigns it.
+		/// Passed unchanged to every grid's InitControl.
 		/// </summary>
-		DSPara dsPara = null;
+		DSPara dsPara = new DSPara();
 		public CUploadAll()
 		{
 		}
@@ -261,6 +261,7 @@ namespace CYBEMEX
 			{	
 				UGridTrunk uGridTrunk = new UGridTrunk();
 				uGridTrunk.cFrameManager = cFrameManager;
+				uGridTrunk.modNum = i;
 				sSql = "SELECT Modual_num, Port_no, Install, Port_type, Out_switch, In_switch, Day_switch, Fee_out, "
 					+ "Fee_in, No_answer, Receive_code, Send_code, Engross_sure, Centrex_flag, Centrex_num, Call_source, "
 					+ "Call_group, Port_group, Group_call,  "
@@ -272,8 +273,6 @@ namespace CYBEMEX
                     + "out_callee_index FROM t_trunk where Modual_num = '" 	
 					+ i + "' and install = '1' order by Port_no";
                 
-				// No frame manager or module number is assigned to this grid in this loop, unlike
-				// the module loops that follow.
 				uGridTrunk.InitControl(sSql, dsPara, "t_trunk");
 				uGridTrunk.Retrieve();
 				uGridTrunk.UpLoadDataAll();
@@ -298,7 +297,6 @@ namespace CYBEMEX
                 + "Wake_ring, Local_ring,  Callee_ring, First_ring, Second_ring, temp2, temp3 "
                 + "FROM t_branch  where install = '1' order by Modual_num, Port_no";
 
-            // No frame manager is assigned to this grid before InitControl.
             uGridBranch.InitControl(sSql, dsPara, "t_branch");
             uGridBranch.Retrieve();
             uGridBranch.UpLoadDataAll();

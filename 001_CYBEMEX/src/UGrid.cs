@@ -2039,9 +2039,9 @@ namespace CYBEMEX
 
 				if (hitInf.Column>0)
 				{
-					// fgGrid.Col is the current cursor column, not the column that was clicked, so
-					// the style used here may be a different column.
-					colStyle=cDGridStyle.GetColStyle(fgGrid.Col-1);
+					// The clicked column, not the cursor column fgGrid.Col, which a right-click does
+					// not move; the right-click below moves it before showing the menu.
+					colStyle=cDGridStyle.GetColStyle(hitInf.Column-1);
 					if (arrayNotAllowModify.Contains(colStyle.strColName)) return;
 				}
 
@@ -2059,6 +2059,7 @@ namespace CYBEMEX
 					{
 						ContextMenu cm=GetModifyContextMenu(colStyle.strColName);
                         if (cm == null) return;
+						fgGrid.Col=hitInf.Column; // the menu items act on fgGrid.Col
 						cm.Show(this, new Point(e.X,e.Y));
 					}
 				}

@@ -188,10 +188,7 @@ namespace CYBEMEX
             // returns without Save, so rows already filled stay unsaved in the table.
             for(int i=startRowNum;i<=endRowNum;i++)
             {
-                // FaQiYuanTZM and FaQiYuanZGFXB are taken before SetDataRow, so the prefix table
-                // fetched below is the one stored locally, not the one the switch returns.
                 int TZM=int.Parse(dtDataTable.Rows[i]["FaQiYuanTZM"].ToString());
-                string FaQiYuanZGFXB=dtDataTable.Rows[i]["FaQiYuanZGFXB"].ToString();
 
                 pb.groupbox1.Text="正在读取  呼叫集"+TZM.ToString();
                 pb.Refresh();
@@ -238,6 +235,9 @@ namespace CYBEMEX
                 }
                 byte[] tempdata = GetReturnData(readbyte);
                 SetDataRow(tempdata,dtDataTable.Rows[i]);
+                // The table number is taken after SetDataRow, so the prefix table read below is
+                // the one the switch just returned.
+                string FaQiYuanZGFXB=dtDataTable.Rows[i]["FaQiYuanZGFXB"].ToString();
 
                 CLogManager.WriteLog("读取 呼叫集 "+TZM.ToString());
 
@@ -265,7 +265,7 @@ namespace CYBEMEX
                     pb.Refresh();
                     uCallSourceAndPrefix.uGridPrefixZJ.cFrameManager=cFrameManager;
                     // Values are quoted through EscapeSql, which doubles single quotes.
-                    string filterstr="SELECT Prefix_num, Row_num,prefix_type, prefix, Duty_type, Num_length,Route,Identity_select, Wait_Analyse,Wait_AnalyseTime, Callee, Callee_index,Caller,Caller_index,Fee_code FROM t_prefix where Prefix_num = '" + EscapeSql(FaQiYuanZGFXB) + "' and prefix_type = '" + EscapeSql(prefixType) + "' order by prefix";
+                    string filterstr="SELECT Prefix_num, Row_num,prefix_type, prefix, Duty_type, Num_length,Route,Identity_select, Wait_Analyse,Wait_AnalyseTime, Callee, Callee_index,ReAnalyse,Caller,Caller_index,Fee_code FROM t_prefix where Prefix_num = '" + EscapeSql(FaQiYuanZGFXB) + "' and prefix_type = '" + EscapeSql(prefixType) + "' order by prefix";
                     uCallSourceAndPrefix.uGridPrefixZJ.iPrefixNum=int.Parse(FaQiYuanZGFXB);
                     uCallSourceAndPrefix.uGridPrefixZJ.InitControl(filterstr,uCallSourceAndPrefix.dsPara,"t_prefix");
                     uCallSourceAndPrefix.uGridPrefixZJ.Retrieve();
@@ -353,7 +353,7 @@ namespace CYBEMEX
                 SetDataRow(tempdata, dtDataTable.Rows[i]);
 
                 #region "对应字冠分析表" ||FaQiYuanZGFXB  !=""
-                // Unlike UpLoadData, the table number is taken after SetDataRow, so the prefix
+                // As in UpLoadData, the table number is taken after SetDataRow, so the prefix
                 // table that follows is the one the switch just returned.
                 string FaQiYuanZGFXB = dtDataTable.Rows[i]["FaQiYuanZGFXB"].ToString();
                 if (FaQiYuanZGFXB != "")
@@ -373,7 +373,6 @@ namespace CYBEMEX
                     pb.groupbox1.Text = "正在读取  " + tempFaQiYuanZGFXB + FaQiYuanZGFXB;
                     pb.Refresh();
                     uCallSourceAndPrefix.uGridPrefixZJ.cFrameManager = cFrameManager;
-                    // This query also selects ReAnalyse, which the selected-rows query does not.
                     string filterstr = "SELECT Prefix_num, Row_num,prefix_type, prefix, Duty_type, Num_length,Route,Identity_select, Wait_Analyse,Wait_AnalyseTime, Callee, Callee_index,ReAnalyse,Caller,Caller_index,Fee_code FROM t_prefix where Prefix_num = '" + EscapeSql(FaQiYuanZGFXB) + "' and prefix_type = '" + EscapeSql(prefixType) + "' order by prefix";
                     uCallSourceAndPrefix.uGridPrefixZJ.iPrefixNum = int.Parse(FaQiYuanZGFXB);
                     uCallSourceAndPrefix.uGridPrefixZJ.InitControl(filterstr, uCallSourceAndPrefix.dsPara, "t_prefix");
@@ -463,7 +462,7 @@ namespace CYBEMEX
                     pb.groupbox1.Text="正在写入  "+tempFaQiYuanZGFXB+FaQiYuanZGFXB;
                     pb.Refresh();
                     uCallSourceAndPrefix.uGridPrefixZJ.cFrameManager=cFrameManager;
-                    string filterstr="SELECT Prefix_num, Row_num,prefix_type, prefix, Duty_type, Num_length,Route,Identity_select, Wait_Analyse,Wait_AnalyseTime, Callee, Callee_index,Caller,Caller_index,Fee_code FROM t_prefix where Prefix_num = '" + EscapeSql(FaQiYuanZGFXB) + "' and prefix_type = '" + EscapeSql(prefixType) + "' order by prefix";
+                    string filterstr="SELECT Prefix_num, Row_num,prefix_type, prefix, Duty_type, Num_length,Route,Identity_select, Wait_Analyse,Wait_AnalyseTime, Callee, Callee_index,ReAnalyse,Caller,Caller_index,Fee_code FROM t_prefix where Prefix_num = '" + EscapeSql(FaQiYuanZGFXB) + "' and prefix_type = '" + EscapeSql(prefixType) + "' order by prefix";
                     uCallSourceAndPrefix.uGridPrefixZJ.iPrefixNum=int.Parse(FaQiYuanZGFXB);
                     uCallSourceAndPrefix.uGridPrefixZJ.InitControl(filterstr,uCallSourceAndPrefix.dsPara,"t_prefix");
                     uCallSourceAndPrefix.uGridPrefixZJ.Retrieve();

@@ -1950,7 +1950,7 @@ namespace CYBEMEX
                 sendBuf[7] = 3;
                 sendBuf[8] = (byte)selectway;
                 sendBuf[9] = (byte)ivr_prjid;
-                for (int i = 0; i < 59; i++)
+                for (int i = 10; i < 59; i++)
                     sendBuf[i] = 0; // 清零
                 sendBuf[10] = 1;
                 sendBuf[11] = 4;
@@ -2002,7 +2002,7 @@ namespace CYBEMEX
                 sendBuf[10] = levelnumbyte[1];
                 sendBuf[11] = 1;
                 sendBuf[12] = 40;
-                for (int i = 0; i < 53; i++)
+                for (int i = 13; i < 53; i++)
                     sendBuf[i] = 0; // 清零
 
                 sendBuf[53] = 0;

@@ -265,8 +265,8 @@ namespace CYBEMEX
             if (GetSelectRow(ref first, ref last) < 1) return;
 
             WParaModify win = new WParaModify(cs);
-            // Sequential fill is turned on only for a column whose header is exactly "呼叫字冠".
-            if (cs.strColHeader == "呼叫字冠")
+            // Sequential fill is turned on only for a column whose header is exactly "字冠及号码".
+            if (cs.strColHeader == "字冠及号码")
             {
                 win.isContinue = true;
             }

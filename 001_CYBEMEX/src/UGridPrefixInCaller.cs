@@ -262,7 +262,7 @@ namespace CYBEMEX
 
             // A column with this header gets sequential values: each selected row gets the next
             // number.
-            if (dataStyle.strColHeader == "呼叫字冠")
+            if (dataStyle.strColHeader == "字冠及号码")
             {
                 paraModify.isContinue = true;
             }

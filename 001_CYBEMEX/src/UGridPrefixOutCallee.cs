@@ -227,9 +227,9 @@ namespace CYBEMEX
                 return;
 
             WParaModify waramodify = new WParaModify(cs);
-            // Only a column with this header gets consecutive values across the selected rows. No
-            // column in this grid is registered with that header.
-            if (cs.strColHeader == "被叫字冠")
+            // Only a column with this header, the prefix column, gets consecutive values across the
+            // selected rows.
+            if (cs.strColHeader == "字冠及号码")
             {
                 waramodify.isContinue = true;
             }

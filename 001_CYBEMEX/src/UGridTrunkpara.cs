@@ -82,7 +82,6 @@ namespace CYBEMEX
             //设置列禁止上传/上装
             arrayNotAllowModify.Add("group_num");
             arrayNotAllowModify.Add("row_num");
-            arrayNotAllowModify.Add("trunkid");
             //设置列禁止上装
             arrayNotAllowVerify.Add("group_num");
             arrayNotAllowVerify.Add("row_num");
@@ -142,7 +141,8 @@ namespace CYBEMEX
                     // A value with no colon is split after its first character, so "312" reads as
                     // module 3, port 12.
                     if (sep < 0)
-                        sep = 1;
+                        _num = _num.Insert(1, ":");
+                    sep = _num.IndexOf(':');
                     // Throws if either side is not an integer, since the combo values are built as
                     // "module:port".
                     int modual_num = Int32.Parse(_num.Substring(0, sep));

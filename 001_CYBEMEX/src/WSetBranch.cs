@@ -1250,22 +1250,20 @@ namespace CYBEMEX
 		/// </summary>
 		public void SetDataRow()
 		{
-			dataRow["flex_remark"] = this.txtRemark.Text;
 			writelog("flex_remark", "终端标注", this.txtRemark.Text);
+			dataRow["flex_remark"] = this.txtRemark.Text;
 
-			// Call_source is assigned before writelog, so the change is never logged, but the
-			// registration step in writelog still runs with the new text.
-			dataRow["Call_source"] = this.txtCallSource.Text;
 			writelog("Call_source", "呼叫集", this.txtCallSource.Text);
+			dataRow["Call_source"] = this.txtCallSource.Text;
 
-			dataRow["ZYTJ"] = this.cboZYTJ.Text;
 			writelog("ZYTJ", "增益调节", this.cboZYTJ.Text);
+			dataRow["ZYTJ"] = this.cboZYTJ.Text;
             
-			dataRow["MCJS"] = this.cboMCJS.Text;
 			writelog("MCJS", "脉冲接收", this.cboMCJS.Text);
+			dataRow["MCJS"] = this.cboMCJS.Text;
 
-			dataRow["rec"] = this.cboRec.Text;
 			writelog("rec", "录音", this.cboRec.Text);
+			dataRow["rec"] = this.cboRec.Text;
 
 			// The four terminal numbers are all logged first and then all assigned. writelog
 			// compares against dataRow, so swapping these blocks would compare each value with

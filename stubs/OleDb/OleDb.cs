@@ -174,7 +174,7 @@ namespace System.Data.OleDb
 			sqliteCommand.Dispose();
 		}
 
-		private SqliteCommand Prepare()
+		internal SqliteCommand Prepare()
 		{
 			sqliteCommand.Connection = connection.sqliteConnection;
 			sqliteCommand.CommandText = JetSql.Translate(commandText);
@@ -300,16 +300,27 @@ namespace System.Data.OleDb
 	public sealed class OleDbDataAdapter
 	{
 		internal SqliteDataAdapter sqliteAdapter;
+		private OleDbCommand selectCommand;
 
 		public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
 		{
-			sqliteAdapter = new SqliteDataAdapter(JetSql.Translate(selectCommandText), selectConnection.sqliteConnection);
+			selectCommand = new OleDbCommand(selectCommandText, selectConnection);
+			sqliteAdapter = new SqliteDataAdapter(selectCommand.Prepare());
+		}
+
+		/// <summary>
+		/// Parameters added here fill the '?' marks of the select at the next Fill.
+		/// </summary>
+		public OleDbCommand SelectCommand
+		{
+			get { return selectCommand; }
 		}
 
 		public int Fill(DataSet dataSet, string srcTable)
 		{
 			try
 			{
+				selectCommand.Prepare();
 				return sqliteAdapter.Fill(dataSet, srcTable);
 			}
 			catch (SqliteException e)
@@ -322,6 +333,7 @@ namespace System.Data.OleDb
 		{
 			try
 			{
+				selectCommand.Prepare();
 				return sqliteAdapter.Fill(dataTable);
 			}
 			catch (SqliteException e)

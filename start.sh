@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds if needed, starts the device stand-in in the background, then the program under Mono
-# (on $DISPLAY, or on a private Xvfb when there is none).
+# (on $DISPLAY, or on a private Xvfb with the openbox window manager when there is none).
 set -e
 cd "$(dirname "$0")"
 dotnet build 001_CYBEMEX/CYBEMEX.csproj -nologo -v q -clp:ErrorsOnly
@@ -13,5 +13,6 @@ program=001_CYBEMEX/bin/Debug/net48/CYBEMEX.exe
 if [ -n "$DISPLAY" ]; then
   mono "$program" "$@"
 else
-  xvfb-run -a -s "-screen 0 1280x1024x24" mono "$program" "$@"
+  # Without a window manager, Mono can't maximize the main window: openbox stands in for one.
+  xvfb-run -a -s "-screen 0 1280x1024x24" sh -c 'openbox & exec mono "$0" "$@"' "$program" "$@"
 fi

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using Garmetix.Utils;
-using CommClass;
-using HWTDAPar;
 using C1.Win.C1FlexGrid;
 using CustomControlLibrary;
 
@@ -136,7 +133,7 @@ namespace CYBEMEX
 			// 
 			// button1
 			// 
-			this.button1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.button1.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.button1.Location = new System.Drawing.Point(327, 7);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(75, 24);

@@ -322,6 +322,8 @@ CREATE TABLE bak_t_branch (
 WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 8191)
 INSERT INTO t_branch (Modual_num, Port_no, Call_source)
 SELECT CAST(i / 1024 AS TEXT), i % 1024, 100 FROM n;
+-- The device's lines as port.txt lists them: ports 0..23 of module 0 are terminals.
+UPDATE t_branch SET install = '1', Port_type = 'FXS' WHERE Modual_num = '0' AND Port_no < 24;
 
 INSERT INTO bak_t_branch SELECT * FROM t_branch;
 
@@ -377,6 +379,8 @@ CREATE TABLE t_trunk (
 WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 511)
 INSERT INTO t_trunk (Modual_num, Port_no, Call_source)
 SELECT '0', i, 0 FROM n;
+-- Ports 24..31 of module 0 are trunks (FXO), as port.txt lists them.
+UPDATE t_trunk SET install = '1', Port_type = 'FXO' WHERE Port_no BETWEEN 24 AND 31;
 
 -- Special phones: module 0, ports 0..511.
 CREATE TABLE t_spephone (

@@ -1,7 +1,6 @@
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommClass;
 using CustomControlLibrary;
 using C1.Win.C1FlexGrid;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using LogManager;
 using C1.Win.C1FlexGrid;
 
 namespace CYBEMEX

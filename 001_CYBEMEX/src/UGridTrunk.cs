@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using CYBEMEX.Win;
-using CYBEMEX.Service;
-using CYBEMEX.Model;
 using CYBEMEX.UDP;
 
 namespace CYBEMEX

@@ -378,6 +378,7 @@ namespace CYBEMEX
             this.tbbMonitor.DropDownMenu = this.MenuMonitor;
             this.tbbMonitor.ImageIndex = 0;
             this.tbbMonitor.Name = "tbbMonitor";
+            this.tbbMonitor.Style = System.Windows.Forms.ToolBarButtonStyle.DropDownButton;
             this.tbbMonitor.Tag = "monitor";
             this.tbbMonitor.Text = "系统监控";
             this.tbbMonitor.ToolTipText = "系统监控";
@@ -1161,7 +1162,7 @@ namespace CYBEMEX
 				this.Visible = true;
 				this.WindowState=FormWindowState.Maximized;			
 				this.CurrentFormChange("设备状态");
-                WSN sn = new WSN();
+                WSignalMonitor sn = new WSignalMonitor();
                 sn.cFrameManager = this.cFrameManager;
                 sn.wMain = this;
                 sn.Show();

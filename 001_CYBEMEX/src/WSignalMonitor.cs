@@ -39,6 +39,7 @@ namespace CYBEMEX
         public CellStyle ColorConnect;	//带颜色的字体
         public CellStyle ColorDisCon;	//带颜色的字体
         public CFrameManager cFrameManager;
+        public WMain wMain;
 
         private System.Windows.Forms.Timer timer1;
         #region Windows 窗体设计器生成的代码

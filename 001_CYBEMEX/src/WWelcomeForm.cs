@@ -32,8 +32,7 @@ namespace CYBEMEX
 		private System.Windows.Forms.CheckBox chkXKDHHY;
 		private System.Windows.Forms.Label label4;
 
-        [DllImport("winmm")]
-        private static extern uint timeGetTime();
+        private static uint timeGetTime() { return (uint)Environment.TickCount; }
         private System.Windows.Forms.Label labMax9;
         private System.Windows.Forms.Label labMax8;
         private System.Windows.Forms.Label labMax7;

@@ -7,8 +7,7 @@ using System.Threading;
 namespace CYBEMEX.UDP {
     public class CFrameManager {
         #region DLL
-        [DllImport("winmm")]
-        static extern uint timeGetTime();
+        static uint timeGetTime() { return (uint)Environment.TickCount; }
         #endregion
 
         public CUdp cUdp = null;

@@ -820,7 +820,7 @@ namespace CYBEMEX
 				case 13:
 					mypic.Image = this.picPRI.Image;
 					myLab.BackColor=Color.LightGoldenrodYellow;
-					myLab.Text="PRI:"+portNum;
+					myLab.Text="NO.7:"+portNum;
 					myLab1.Text=arrayTrunckNum[portNum];
 					myLab1.Tag=portNum.ToString();
 					myLab1.DoubleClick+=new System.EventHandler(this.LabelDoubleClick);
@@ -828,7 +828,7 @@ namespace CYBEMEX
 				case 15:
 					mypic.Image = this.picPRI.Image;
 					myLab.BackColor=Color.Orange;
-					myLab.Text="PRI:"+portNum;
+					myLab.Text="NO.1:"+portNum;
 					myLab1.Text=arrayTrunckNum[portNum];
 					myLab1.Tag=portNum.ToString();
 					myLab1.DoubleClick+=new System.EventHandler(this.LabelDoubleClick);

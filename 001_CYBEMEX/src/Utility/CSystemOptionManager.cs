@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Collections;
+using System.IO;
+using System.Text;
 namespace CYBEMEX.Utility
 {
 	/// <summary>
@@ -104,8 +106,44 @@ namespace CYBEMEX.Utility
 		
 		public static ArrayList arraySysVoiceFileInfo = new ArrayList();
 		
+		/// <summary>
+		/// Lists the voice files in ParaPath\SYSVoiceFile\sys and \UserDefinedVoice. As in
+		/// UGridIVRInside, a file counts when its name starts with "s" and characters 1 and 2 give
+		/// the voice number ("s05...wav" is voice 5). The duration is the length over the byte
+		/// rate: a RIFF WAVE file gives it at byte 28, any other file is taken as 8 kHz 8-bit
+		/// telephone audio (8000 bytes a second).
+		/// </summary>
 		public static void FillArraySysVoiceFileInfo()
 		{
+			arraySysVoiceFileInfo.Clear();
+			string[] folders = new string[] { "\\SYSVoiceFile\\sys", "\\SYSVoiceFile\\UserDefinedVoice" };
+			for (int i = 0; i < folders.Length; i++)
+			{
+				DirectoryInfo directoryInfo = new DirectoryInfo(System.Windows.Forms.Application.StartupPath + CStaticManager.ParaPath + folders[i]);
+				if (!directoryInfo.Exists)
+					continue;
+				foreach (FileInfo fi in directoryInfo.GetFiles())
+				{
+					int voiceNum;
+					if (fi.Name.Length < 3 || fi.Name.Substring(0, 1).ToLower() != "s" || !int.TryParse(fi.Name.Substring(1, 2), out voiceNum))
+						continue;
+					SysVoiceFileInfo info = new SysVoiceFileInfo();
+					info.VoiceNum = voiceNum;
+					info.fileExten = fi.Extension;
+					info.fileName = fi.Name;
+					info.filePath = fi.FullName;
+					info.fileLen = fi.Length;
+					long byteRate = 8000;
+					byte[] header = new byte[32];
+					using (FileStream fs = fi.OpenRead())
+					{
+						if (fs.Read(header, 0, 32) == 32 && Encoding.ASCII.GetString(header, 0, 4) == "RIFF" && Encoding.ASCII.GetString(header, 8, 4) == "WAVE")
+							byteRate = BitConverter.ToInt32(header, 28);
+					}
+					info.fileTime = (double)fi.Length / byteRate;
+					arraySysVoiceFileInfo.Add(info);
+				}
+			}
 		}
 
 		public static void GetIPOption()

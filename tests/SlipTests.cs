@@ -1,19 +1,10 @@
-extern alias cybemex;
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using CYBEMEX;
 using CYBEMEX.UDP;
 using Xunit;
-using OleDbCommand = cybemex::System.Data.OleDb.OleDbCommand;
-using OleDbConnection = cybemex::System.Data.OleDb.OleDbConnection;
 
 public class SlipTests
 {
@@ -80,103 +71,11 @@ public class SlipTests
     }
 }
 
-// The device stand-in on a free port, the parameter database made from data/pbxparaset.sql, and
-// the UDP link wired to them as WMain_Load wires it, with module 0 marked connected.
-public class ParaDevice : IDisposable
+public class CallSourceSlipTests : IClassFixture<DeviceLink>
 {
-    public WMain wMain;
-    public CUdp cUdp;
-    public CFrameManager cFrameManager;
-    Process device;
-    string folder;
+    DeviceLink device;
 
-    public ParaDevice()
-    {
-        UdpClient probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
-        int port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
-        probe.Close();
-        string bin = Path.GetDirectoryName(typeof(ParaDevice).Assembly.Location);
-        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "PbxDevice.exe") + "\" " + port);
-        start.UseShellExecute = false;
-        device = Process.Start(start);
-
-        folder = Path.Combine(Path.GetTempPath(), "sliptests-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        string file = Path.Combine(folder, "pbxparaset.mdb");
-        File.WriteAllBytes(file, new byte[0]);
-        CDBService.oleDbConnectionPara = new OleDbConnection("Data Source=" + file);
-        CDBService.oleDbConnectionPara.Open();
-        CDBService.oleDbCommandPara = new OleDbCommand();
-        CDBService.oleDbCommandPara.Connection = CDBService.oleDbConnectionPara;
-        Assert.Equal(1, CDBService.ExecuteNonQueryPara(File.ReadAllText(Path.Combine(Path.Combine(bin, "data"), "pbxparaset.sql"))));
-
-        CStaticManager.strIP[0] = "127.0.0.1";
-        CStaticManager.serverPort[0] = port;
-        wMain = new WMain();
-        // Parameter replies reach the waiting call through wMain.Invoke, which needs its handle.
-        IntPtr handle = wMain.Handle;
-        cUdp = new CUdp();
-        cUdp.wMain = wMain;
-        for (int i = 0; i < 16; i++)
-            cUdp.ipArrayAddr[i] = CFrameManager.GetIPAddress(CStaticManager.strIP[i]);
-        cUdp.LocalPort = CStaticManager.clientPort;
-        for (int i = 0; i < 16; i++)
-            cUdp.RemotePort[i] = CStaticManager.serverPort[i];
-        cFrameManager = new CFrameManager();
-        cFrameManager.cUdp = cUdp;
-        cUdp.cFrameManager = cFrameManager;
-        cUdp.Start();
-        wMain.cUdp = cUdp;
-        CFrameManager.isConnect[0] = true;
-    }
-
-    public void Dispose()
-    {
-        CFrameManager.isConnect[0] = false;
-        cUdp.Stop();
-        device.Kill();
-        device.WaitForExit();
-        wMain.Dispose();
-        CDBService.CloseDataBase();
-        Directory.Delete(folder, true);
-    }
-}
-
-// Closes every message box as it opens, keeping its text, while it is in use.
-public class MessageBoxCloser : IDisposable
-{
-    public List<string> texts = new List<string>();
-    Timer timer = new Timer();
-
-    public MessageBoxCloser()
-    {
-        timer.Interval = 50;
-        timer.Tick += delegate
-        {
-            List<Form> open = new List<Form>();
-            foreach (Form f in Application.OpenForms) open.Add(f);
-            foreach (Form f in open)
-            {
-                if (f.GetType().Name != "MessageBoxForm") continue;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                texts.Add(text == null ? f.Text : (string)text.GetValue(f));
-                f.Close();
-            }
-        };
-        timer.Start();
-    }
-
-    public void Dispose()
-    {
-        timer.Dispose();
-    }
-}
-
-public class CallSourceSlipTests : IClassFixture<ParaDevice>
-{
-    ParaDevice device;
-
-    public CallSourceSlipTests(ParaDevice device)
+    public CallSourceSlipTests(DeviceLink device)
     {
         this.device = device;
     }

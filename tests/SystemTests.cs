@@ -1,6 +1,4 @@
-extern alias cybemex;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Net;
@@ -10,48 +8,6 @@ using CYBEMEX;
 using CYBEMEX.UDP;
 using CYBEMEX.Utility;
 using Xunit;
-using OleDbCommand = cybemex::System.Data.OleDb.OleDbCommand;
-using OleDbConnection = cybemex::System.Data.OleDb.OleDbConnection;
-
-// A parameter database made from data/pbxparaset.sql in a temporary folder, opened by
-// CDBService.OpenDataBase as the program opens it.
-public class SystemDatabase : IDisposable
-{
-    public string folder;
-    string lastParaName;
-
-    public SystemDatabase()
-    {
-        folder = Path.Combine(Path.GetTempPath(), "systemtests-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        string file = Path.Combine(folder, "pbxparaset.mdb");
-        string bin = Path.GetDirectoryName(typeof(SystemDatabase).Assembly.Location);
-        File.WriteAllBytes(file, new byte[0]);
-        OleDbConnection connection = new OleDbConnection("Data Source=" + file);
-        connection.Open();
-        OleDbCommand command = new OleDbCommand("BEGIN;" + File.ReadAllText(Path.Combine(Path.Combine(bin, "data"), "pbxparaset.sql")) + ";COMMIT;", connection);
-        command.ExecuteNonQuery();
-        command.Dispose();
-        connection.Close();
-
-        // CDBService opens Application.StartupPath + lastParaName (the runner's folder), so the
-        // name climbs from there to the temporary file.
-        lastParaName = CDBService.lastParaName;
-        CDBService.lastParaName = "";
-        foreach (string part in Application.StartupPath.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
-            CDBService.lastParaName += "\\..";
-        CDBService.lastParaName += file.Replace('/', '\\');
-        CDBService.userName = "测试员";
-        CDBService.OpenDataBase();
-    }
-
-    public void Dispose()
-    {
-        CDBService.CloseDataBase();
-        CDBService.lastParaName = lastParaName;
-        Directory.Delete(folder, true);
-    }
-}
 
 public class SystemTests : IClassFixture<SystemDatabase>
 {
@@ -60,29 +16,6 @@ public class SystemTests : IClassFixture<SystemDatabase>
     public SystemTests(SystemDatabase database)
     {
         this.database = database;
-    }
-
-    // Runs action while a timer answers every message box it shows; returns their texts.
-    static List<string> Answering(DialogResult answer, Action action)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 50;
-        timer.Tick += delegate
-        {
-            List<Form> forms = new List<Form>();
-            foreach (Form form in Application.OpenForms) forms.Add(form);
-            foreach (Form form in forms)
-            {
-                if (form.GetType().Name != "MessageBoxForm" || form.DialogResult != DialogResult.None) continue;
-                texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                form.DialogResult = answer;
-            }
-        };
-        timer.Start();
-        try { action(); }
-        finally { timer.Dispose(); }
-        return texts;
     }
 
     static T Field<T>(object owner, string name)
@@ -115,8 +48,11 @@ public class SystemTests : IClassFixture<SystemDatabase>
                 Box(wSystem, "bkip1").Text = "10.0.0.9";
                 Box(wSystem, "serverport9").Text = "9611";
                 Box(wSystem, "sip_port").Text = "5060";
-                List<string> shown = Answering(DialogResult.OK, delegate { Field<Button>(wSystem, "btnSave").PerformClick(); });
-                Assert.Equal(new string[] { "保存成功！" }, shown.ToArray());
+                using (MessageBoxCloser boxes = new MessageBoxCloser())
+                {
+                    Field<Button>(wSystem, "btnSave").PerformClick();
+                    Assert.Equal(new string[] { "保存成功！" }, boxes.texts);
+                }
 
                 Assert.Equal("9611", CSystemOptionManager.GetValue("serverport9"));
                 Assert.Equal("10.0.0.9", CStaticManager.strIP[9]);
@@ -131,8 +67,11 @@ public class SystemTests : IClassFixture<SystemDatabase>
                 {
                     Box(wSystem, "serverport9").Text = bad;
                     Box(wSystem, "sip_ip").Text = "not saved";
-                    shown = Answering(DialogResult.OK, delegate { Field<Button>(wSystem, "btnSave").PerformClick(); });
-                    Assert.Equal(new string[] { "端口和信号电平必须为数字！" }, shown.ToArray());
+                    using (MessageBoxCloser boxes = new MessageBoxCloser())
+                    {
+                        Field<Button>(wSystem, "btnSave").PerformClick();
+                        Assert.Equal(new string[] { "端口和信号电平必须为数字！" }, boxes.texts);
+                    }
                     Assert.Equal("9611", CSystemOptionManager.GetValue("serverport9"));
                     Assert.Equal("", CSystemOptionManager.GetValue("sip_ip"));
                 }

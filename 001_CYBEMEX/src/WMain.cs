@@ -1230,7 +1230,7 @@ namespace CYBEMEX
 		/// <summary>
 		/// 判断参数是否变动,是则保存
 		/// </summary>
-		private void CheckSysDataChange(WParaNew tmpParaNewForm)
+		internal void CheckSysDataChange(WParaNew tmpParaNewForm)
 		{
 			try
 			{

@@ -158,8 +158,7 @@ namespace CYBEMEX
         private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Leaving a sub-page settles its edits as WMain does when another page is opened.
-            OfferSave(uCurrentContainerMyControl);
-            OfferSave(uCurrentContainerMyControlSub);
+            wMain.CheckSysDataChange(this);
             ShowPage(tabControl1.SelectedTab);
         }
 
@@ -458,32 +457,10 @@ namespace CYBEMEX
         {
             ComboBox cmbSelect = (ComboBox)sender;
             UGrid grid = (UGrid)cmbSelect.Tag;
-            OfferSave(grid);
+            wMain.CheckSysDataChange(this);
             // The number follows the selector's name, e.g. "电路群12".
             string strText = cmbSelect.Text;
             LoadGrid(grid, int.Parse(strText.Substring(strText.IndexOfAny("0123456789".ToCharArray()))));
-        }
-
-        /// <summary>
-        /// Asks whether to save a grid's unsaved edits (WMain.CheckSysDataChange's question) and
-        /// saves or drops them.
-        /// </summary>
-        private void OfferSave(UGrid grid)
-        {
-            if (grid == null || grid.dtDataTable == null) return;
-            DataTable AlterTable = grid.dtDataTable.GetChanges();
-            if (AlterTable != null && AlterTable.Rows.Count != 0)
-            {
-                DialogResult dlgresult = MessageBox.Show("数据已被改动,是否保存?", "提示", MessageBoxButtons.YesNo);
-                if (dlgresult == DialogResult.Yes)
-                {
-                    grid.Save();
-                }
-                else
-                {
-                    grid.dtDataTable.RejectChanges();
-                }
-            }
         }
 
         /// <summary>

@@ -132,15 +132,15 @@ namespace CYBEMEX
 		#endregion
 
 		/// <summary>
-		/// The parameter database is SQLite in write-ahead logging, so recent changes may still
-		/// sit in the -wal file beside it; the checkpoint writes them into the file before it is
-		/// copied.
+		/// Closes the parameter database so that its file holds every saved change, copies it and
+		/// opens it again.
 		/// </summary>
 		public void Backup(string fileName)
 		{
 			string paraFile = Application.StartupPath + CDBService.lastParaName;
-			CDBService.ExecuteNonQueryPara("PRAGMA wal_checkpoint(TRUNCATE)");
+			CDBService.CloseDataBase();
 			File.Copy(paraFile, fileName, true);
+			CDBService.OpenDataBase();
 			CLogManager.WriteLog("备份 参数数据库 到 " + fileName);
 		}
 

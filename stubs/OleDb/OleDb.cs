@@ -50,8 +50,26 @@ namespace System.Data.OleDb
 			}
 		}
 
+		/// <summary>
+		/// As a Jet file, the file holds the whole database once closed: the write-ahead log is
+		/// folded back into it first.
+		/// </summary>
 		public void Close()
 		{
+			if (sqliteConnection.State == ConnectionState.Open)
+			{
+				try
+				{
+					using (SqliteCommand checkpoint = new SqliteCommand("PRAGMA wal_checkpoint(TRUNCATE)", sqliteConnection))
+					{
+						checkpoint.ExecuteNonQuery();
+					}
+				}
+				catch (SqliteException e)
+				{
+					throw new OleDbException(e.Message, e);
+				}
+			}
 			sqliteConnection.Close();
 		}
 

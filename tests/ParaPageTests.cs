@@ -57,9 +57,8 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
         return lower ? wParaSet.uCurrentContainerMyControlSub : wParaSet.uCurrentContainerMyControl;
     }
 
-    // The double-click opens the cell's editor (a text box or a list) over the cell; the value is
-    // entered and the editor left.
-    static void Edit(UGrid grid, int row, string column, string value)
+    // The double-click opens the cell's editor (a text box or a list) over the cell.
+    static TextBox DoubleClick(UGrid grid, int row, string column)
     {
         int col = grid.dtDataTable.Columns.IndexOf(column) + 1;
         grid.fgGrid.Row = row + 1;
@@ -67,7 +66,13 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
         grid.cLastCell.row = row + 1;
         grid.cLastCell.column = col;
         typeof(UGrid).GetMethod("fgGrid_DoubleClick", Hidden).Invoke(grid, new object[] { grid.fgGrid, EventArgs.Empty });
-        TextBox text = (TextBox)typeof(UGrid).GetField("txtText", Hidden).GetValue(grid);
+        return (TextBox)typeof(UGrid).GetField("txtText", Hidden).GetValue(grid);
+    }
+
+    // The value is entered into the cell's editor and the editor left.
+    static void Edit(UGrid grid, int row, string column, string value)
+    {
+        TextBox text = DoubleClick(grid, row, column);
         ComboBox list = (ComboBox)typeof(UGrid).GetField("cboList", Hidden).GetValue(grid);
         if (text.Visible)
         {
@@ -146,6 +151,67 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
         RoundTrip("用户参数", 1, false, false, "Hotline_time", "5", "1");
         RoundTrip("用户参数", 2, false, false, "Hotline_num", "8001", null);
         RoundTrip("用户参数", 3, false, false, "Right_in0", "级别4", "级别1");
+    }
+
+    // The key messages a keyboard sends for each character, handed to the focused box.
+    static void Type(Control box, string text)
+    {
+        box.Focus();
+        MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Hidden);
+        foreach (char c in text)
+        {
+            foreach (int message in new int[] { 0x100, 0x102, 0x101 })
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)c, IntPtr.Zero) });
+        }
+    }
+
+    // 修改 on a trunk's 电路号 opens the dialog's numeric box; the digits typed into it set the row.
+    [Fact]
+    public void TrunkModifyDialogTakesTypedDigits()
+    {
+        Exception typing = null;
+        using (WParaNew wParaSet = Open("中继参数", 0))
+        using (Timer type = new Timer())
+        {
+            type.Interval = 50;
+            type.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms)
+                {
+                    if (!(dialog is WParaModify) || !dialog.Visible) continue;
+                    type.Stop();
+                    try { Type(dialog.Controls.Find("numTxt", true)[0], "300"); }
+                    catch (Exception e) { typing = e; }
+                    ((Button)dialog.Controls.Find("btnSet", true)[0]).PerformClick();
+                    break;
+                }
+            };
+            type.Start();
+            UGrid grid = Grid(wParaSet, false);
+            grid.fgGrid.Row = 1;
+            grid.fgGrid.Col = grid.dtDataTable.Columns.IndexOf("Circuit_num") + 1;
+            grid.miModify_Click(null, EventArgs.Empty);
+            Assert.Null(typing);
+            Assert.Equal("300", grid.dtDataTable.Rows[0]["Circuit_num"].ToString());
+        }
+    }
+
+    // A prefix another row of the table holds is refused; the Leave the hidden editor gets on the
+    // next click (Mono sends one) leaves the row's prefix on screen and in t_prefix.
+    [Fact]
+    public void RefusedDuplicatePrefixKeepsTheRowsPrefix()
+    {
+        CDBService.ExecuteNonQueryPara("insert into t_prefix (Prefix_num, Row_num, prefix_type, prefix) values ('0', '0', '0', '8')");
+        CDBService.ExecuteNonQueryPara("insert into t_prefix (Prefix_num, Row_num, prefix_type, prefix) values ('0', '1', '0', '9')");
+        using (MessageBoxCloser boxes = new MessageBoxCloser())
+        using (WParaNew wParaSet = Open("集和字冠", 0))
+        {
+            UGrid grid = Grid(wParaSet, true);
+            Type(DoubleClick(grid, 1, "prefix"), "\b8\r");
+            typeof(UGrid).GetMethod("txtText_Leave", Hidden).Invoke(grid, new object[] { null, EventArgs.Empty });
+            Assert.Equal("9", grid.dtDataTable.Rows[1]["prefix"].ToString());
+            Assert.Equal("9", CDBService.ExecuteScalarPara("select prefix from t_prefix where Prefix_num='0' and prefix_type='0' and Row_num=1").ToString());
+        }
     }
 
     [Fact]

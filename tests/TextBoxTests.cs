@@ -21,7 +21,9 @@ public class TextBoxTests
             TimeHMTextBox box = new TimeHMTextBox();
             form.Controls.Add(box);
             form.Show();
-            box.SelectionStart = 0;
+            // As the grid opens its time editor: the text set, the caret put at its end.
+            box.Text = "__:__";
+            box.SelectionStart = box.Text.Length;
             Type(box, Keys.D0, Keys.D9, Keys.D3, Keys.D0);
             Assert.Equal("09:30", box.Text);
             Type(box, Keys.Back, Keys.D2, Keys.D7);

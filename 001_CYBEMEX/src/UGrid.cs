@@ -2321,7 +2321,9 @@ namespace CYBEMEX
 		}
 		private void txtText_Leave(object sender, System.EventArgs e)
 		{
-			if (isLeaveByVisible) return;
+			// A hidden editor has been left already (or cancelled): a Leave that still reaches it
+			// (Mono sends one when the grid is clicked next) commits nothing.
+			if (isLeaveByVisible || !txtText.Visible) return;
 			CDGColStyle colStyle=txtText.Tag as CDGColStyle;
 			this.txtTextLeave(sender,e);
 			PostModifyRow(cLastCell.row-1,colStyle.strColName);
@@ -2489,7 +2491,8 @@ namespace CYBEMEX
 
 		private void txtTime_Leave(object sender, System.EventArgs e)
 		{
-			if (isLeaveByVisible) return;
+			// As in txtText_Leave: an editor hidden (by Return or Esc) commits nothing more.
+			if (isLeaveByVisible || !txtTime.Visible) return;
 			CDGColStyle colStyle=txtTime.Tag as CDGColStyle;
 
 			string strRegex = "[\\u4e00-\\u9fa5]";
@@ -2548,7 +2551,8 @@ namespace CYBEMEX
 
 		private void txtHMTime_Leave(object sender, System.EventArgs e)
 		{
-			if (isLeaveByVisible) return;
+			// As in txtText_Leave: an editor hidden (by Return or Esc) commits nothing more.
+			if (isLeaveByVisible || !txtHMTime.Visible) return;
 			CDGColStyle colStyle=txtHMTime.Tag as CDGColStyle;
 
 			string strRegex = "[\\u4e00-\\u9fa5]";

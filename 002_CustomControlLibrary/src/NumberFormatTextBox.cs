@@ -39,9 +39,12 @@ namespace CustomControlLibrary
         public EnterDelegate dlEnterClick = null;
         
 
-        private static bool MessageBeep(uint uType) { System.Media.SystemSounds.Beep.Play(); return true; }
+        private static bool MessageBeep(uint uType) { Console.Write('\a'); return true; }
 
         private bool GetCaretPos(ref Point point) { point = GetPositionFromCharIndex(SelectionStart); return true; }
+
+        // As user32 does, a point past the last character (the caret at the end) gives that character.
+        public override int GetCharIndexFromPosition(Point pt) { return Math.Min(base.GetCharIndexFromPosition(pt), TextLength - 1); }
         
         public NumberFormatTextBox()
         {

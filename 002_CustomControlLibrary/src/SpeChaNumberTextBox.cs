@@ -15,7 +15,7 @@ namespace CustomControlLibrary
     {
         public bool allowSpechar = true;
         
-        private static bool MessageBeep(uint uType) { System.Media.SystemSounds.Beep.Play(); return true; }
+        private static bool MessageBeep(uint uType) { Console.Write('\a'); return true; }
 
         private bool GetCaretPos(ref Point point) { point = GetPositionFromCharIndex(SelectionStart); return true; }
         

@@ -22,20 +22,26 @@ namespace CustomControlLibrary
 		/// 系统Beep API源
 		/// </summary>
 		/// <returns></returns>
-		public static bool MessageBeep() { System.Media.SystemSounds.Beep.Play(); return true; }
+		public static bool MessageBeep() { Console.Write('\a'); return true; }
 		/// <summary>
 		/// 取光标位置API
 		/// </summary>
 		/// <param name="lpPoint"></param>
 		/// <returns></returns>
-		public bool GetCaretPos(ref Point lpPoint) { lpPoint = GetPositionFromCharIndex(SelectionStart); return true; }
+		public bool GetCaretPos(ref Point lpPoint) { lpPoint = caret; return true; }
 		/// <summary>
 		/// 设置光标位置API
 		/// </summary>
 		/// <param name="X"></param>
 		/// <param name="Y"></param>
 		/// <returns></returns>
-		public bool SetCaretPos(int X, int Y ) { SelectionStart = GetCharIndexFromPosition(new Point(X, Y)); return true; }
+		public bool SetCaretPos(int X, int Y ) { caret = new Point(X, Y); SelectionStart = base.GetCharIndexFromPosition(caret); return true; }
+		// user32's caret: where SetCaretPos or a click last put it, or the start once the text is set.
+		private Point caret;
+		protected override void OnTextChanged(EventArgs e) { caret = GetPositionFromCharIndex(0); base.OnTextChanged(e); }
+		protected override void OnMouseUp(MouseEventArgs e) { caret = GetPositionFromCharIndex(SelectionStart); base.OnMouseUp(e); }
+		// As user32 does, a point past the last character (the caret at the end) gives that character.
+		public override int GetCharIndexFromPosition(Point pt) { return Math.Min(base.GetCharIndexFromPosition(pt), TextLength - 1); }
 
 		private void InitializeComponent()
 		{

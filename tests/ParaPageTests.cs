@@ -240,8 +240,9 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
     {
         RoundTrip("出局路由", 0, false, true, "Route1", "3", "0");
         RoundTrip("出局路由", 0, true, true, "Circuit1", "3", "0");
-        // Circuit groups have no add on the page: one is there already.
-        CDBService.ExecuteNonQueryPara("insert into t_circuit values (0,'FXO','优选最小','0')");
+        // Circuit groups have no add on the page: a fresh database holds the 128 groups.
+        using (WParaNew wParaSet = Open("出局路由", 1))
+            Assert.Equal(128, wParaSet.uCurrentContainerMyControl.dtDataTable.Rows.Count);
         RoundTrip("出局路由", 1, false, false, "Signal_point", "5", "1");
         RoundTrip("出局路由", 1, true, true, "Circuit00", "12", "0");
         RoundTrip("出局路由", 2, false, true, "Chain1_address", "12", "65535");
@@ -300,6 +301,10 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
                 Assert.Equal("65535", time.dtDataTable.Rows[0]["time1"].ToString());
                 time.UpLoadData();
                 Assert.Equal(1, time.Save());
+                Assert.Equal("5", time.dtDataTable.Rows[0]["time1"].ToString());
+                // 全部读取 stores what the device sent, not what the boxes hold unsaved.
+                ((TextBox)time.Controls.Find("txtTime11", true)[0]).Text = "7";
+                Assert.Equal(1, time.UpLoadDataAll());
                 Assert.Equal("5", time.dtDataTable.Rows[0]["time1"].ToString());
             }
 

@@ -169,8 +169,6 @@ public class SubPageTests : IClassFixture<DeviceLink>, IDisposable
     {
         string unused = "";
         for (int i = 0; i < 32; i++) unused += ",'65535'";
-        CDBService.ExecuteNonQueryPara("insert into t_circuit values (0,'FXO','优选最小','0')");
-        CDBService.ExecuteNonQueryPara("insert into t_circuit values (3,'FXO','优选最小','0')");
         CDBService.ExecuteNonQueryPara("insert into t_Circuit_install values ('3',0" + unused + ")");
         CDBService.ExecuteNonQueryPara("insert into t_Circuit_install values ('3',2" + unused + ")");
         using (MessageBoxCloser boxes = new MessageBoxCloser())
@@ -180,7 +178,7 @@ public class SubPageTests : IClassFixture<DeviceLink>, IDisposable
             UGridCircuitInstall install = (UGridCircuitInstall)wParaSet.uCurrentContainerMyControlSub;
 
             // Clicking group 3 shows its install rows; a new one takes the group and the free row 1.
-            circuit.fgGrid.Row = 2;
+            circuit.fgGrid.Row = 4;
             typeof(Control).GetMethod("OnClick", Hidden).Invoke(circuit.fgGrid, new object[] { EventArgs.Empty });
             Assert.Equal(3, install.iCircuit);
             Assert.Equal(2, install.dtDataTable.Rows.Count);
@@ -194,11 +192,11 @@ public class SubPageTests : IClassFixture<DeviceLink>, IDisposable
             Assert.Equal("300", Value("select Circuit05 from t_Circuit_install where Circuit_num='3' and row_num=1"));
 
             // The group's write sends its install rows; its read brings them back.
-            circuit.fgGrid.Row = 2;
+            circuit.fgGrid.Row = 4;
             circuit.DownLoadData();
             Assert.Contains("写入成功！", boxes.texts);
             CDBService.ExecuteNonQueryPara("update t_Circuit_install set Circuit05='0' where Circuit_num='3' and row_num=1");
-            circuit.fgGrid.Row = 2;
+            circuit.fgGrid.Row = 4;
             circuit.UpLoadData();
             Assert.Contains("读取成功！", boxes.texts);
             Assert.Equal("300", Value("select Circuit05 from t_Circuit_install where Circuit_num='3' and row_num=1"));

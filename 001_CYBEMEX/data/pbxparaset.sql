@@ -320,8 +320,8 @@ CREATE TABLE bak_t_branch (
 );
 
 WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 8191)
-INSERT INTO t_branch (Modual_num, Port_no, Call_source)
-SELECT CAST(i / 1024 AS TEXT), i % 1024, 100 FROM n;
+INSERT INTO t_branch (Modual_num, Port_no, Call_source, Sevice_span_day, Sevice_span_night)
+SELECT CAST(i / 1024 AS TEXT), i % 1024, 100, '00:00-00:00', '00:00-00:00' FROM n;
 -- The device's lines as port.txt lists them: ports 0..23 of module 0 are terminals.
 UPDATE t_branch SET install = '1', Port_type = 'FXS' WHERE Modual_num = '0' AND Port_no < 24;
 
@@ -611,6 +611,11 @@ CREATE TABLE t_circuit (
 	Signal_point TEXT COLLATE NOCASE DEFAULT '0',
 	PRIMARY KEY (Circuit_num)
 );
+
+-- Circuit groups 0..127 (UGridCircuit.MaxRowCount; the page adds no groups).
+WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 127)
+INSERT INTO t_circuit (Circuit_num)
+SELECT i FROM n;
 
 CREATE TABLE t_Circuit_install (
 	Circuit_num TEXT COLLATE NOCASE NOT NULL,

@@ -353,6 +353,7 @@ namespace CYBEMEX
 			}
 			
 			// The result of Save is returned as the result of the whole read.
+			PostRetrieve();
 			return this.Save();
 		} 
 		

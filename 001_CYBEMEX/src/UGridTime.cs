@@ -1358,8 +1358,9 @@ namespace CYBEMEX
                 byteReturnData[i] = bytes[i + 2];
             }
             SetDataRow(byteReturnData, dtDataTable.Rows[0]);
-            // Saving runs PreSave, which copies the controls back into the row. What gets stored
-            // therefore depends on the controls, not only on the values just read.
+            // The controls are refilled from the row first, as UpLoadData does, because Save runs
+            // PreSave, which copies the controls back into the row.
+            PostRetrieve();
             return Save();
         }
 

@@ -352,8 +352,8 @@ namespace CYBEMEX
 				System.Threading.Thread.Sleep(5);
 			}
 			
-			// The result of Save is returned as the result of the whole read.
 			PostRetrieve();
+			// The result of Save is returned as the result of the whole read.
 			return this.Save();
 		} 
 		

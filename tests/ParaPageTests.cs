@@ -214,6 +214,20 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
         }
     }
 
+    // 出局等级配置: the digits typed right after the double-click on 时段A fill the span from its
+    // start, though the narrow editor has scrolled to its end.
+    [Fact]
+    public void BranchSpanTakesDigitsTypedAfterTheDoubleClick()
+    {
+        using (WParaNew wParaSet = Open("用户参数", 3))
+        {
+            UGrid grid = Grid(wParaSet, false);
+            DoubleClick(grid, 0, "Sevice_span_day");
+            Type((Control)typeof(UGrid).GetField("txtTime", Hidden).GetValue(grid), "08001730\r");
+            Assert.Equal("08:00-17:30", grid.dtDataTable.Rows[0]["Sevice_span_day"].ToString());
+        }
+    }
+
     [Fact]
     public void CallSourcePage()
     {

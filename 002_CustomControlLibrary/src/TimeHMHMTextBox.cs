@@ -28,20 +28,24 @@ namespace CustomControlLibrary
 		/// </summary>
 		/// <param name="lpPoint"></param>
 		/// <returns></returns>
-		public bool GetCaretPos(ref Point lpPoint) { lpPoint = caret; return true; }
+		public bool GetCaretPos(ref Point lpPoint) { lpPoint = GetPositionFromCharIndex(caret); return true; }
 		/// <summary>
 		/// 设置光标位置API
 		/// </summary>
 		/// <param name="X"></param>
 		/// <param name="Y"></param>
 		/// <returns></returns>
-		public bool SetCaretPos(int X, int Y ) { caret = new Point(X, Y); SelectionStart = base.GetCharIndexFromPosition(caret); return true; }
-		// user32's caret: where SetCaretPos or a click last put it, or the start once the text is set.
-		private Point caret;
-		protected override void OnTextChanged(EventArgs e) { caret = GetPositionFromCharIndex(0); base.OnTextChanged(e); }
-		protected override void OnMouseUp(MouseEventArgs e) { caret = GetPositionFromCharIndex(SelectionStart); base.OnMouseUp(e); }
+		public bool SetCaretPos(int X, int Y ) { SelectionStart = caret = CharAt(new Point(X, Y)); return true; }
+		// user32's caret, kept as a character so that it stays there when the box scrolls: where
+		// SetCaretPos or a click last put it, or the start once the text is set.
+		private int caret;
+		protected override void OnTextChanged(EventArgs e) { caret = 0; base.OnTextChanged(e); }
+		protected override void OnMouseUp(MouseEventArgs e) { caret = SelectionStart; base.OnMouseUp(e); }
 		// As user32 does, a point past the last character (the caret at the end) gives that character.
-		public override int GetCharIndexFromPosition(Point pt) { return Math.Min(base.GetCharIndexFromPosition(pt), TextLength - 1); }
+		public override int GetCharIndexFromPosition(Point pt) { return Math.Min(CharAt(pt), TextLength - 1); }
+		// The caret position at a point, read from the characters' positions, so that a character the
+		// box has scrolled out of view is found too (Mono's lookup gives the first one in view).
+		private int CharAt(Point pt) { int i = TextLength; while (i > 0 && GetPositionFromCharIndex(i).X > pt.X) i--; return i; }
 
 		private void InitializeComponent()
 		{

@@ -160,7 +160,7 @@ namespace CYBEMEX
 		}
 		/// <summary>
 		/// Closes any previous connection first so the static command is rebuilt. CompleteTable
-		/// runs even when the open failed.
+		/// is skipped when the open failed.
 		/// </summary>
 		public static void OpenDataBase()
 		{
@@ -182,7 +182,7 @@ namespace CYBEMEX
 			{
 				oe.ToString();
 				CErrorService.ProcessDBError("OpenFial-" + ss + "-" + oe.ToString());
-				
+				return;
 			}
 			CompleteTable();
 		}
@@ -795,7 +795,8 @@ namespace CYBEMEX
 		/// </summary>
 		public static OleDbDataReader ExecuteReaderPara (string commandText)
 		{
-			OpenDataBaseReader();
+			if(OpenDataBaseReader() < 0)
+				return null;
 			ReaderoleDbCommand.CommandText = commandText;
 			
 			try

@@ -594,15 +594,16 @@ namespace CYBEMEX.UDP {
                 System.Threading.Thread.Sleep(4);
                 byte[] lastRecvDataTemp = cUdp.GetLastRecvDataPara();
 
-                // Only empty or faulty reads count toward the 10 attempts; a valid reply with byte
-                // 5 other than 2 resends without counting, so this can loop for as long as such
-                // replies keep arriving.
+                // Every read counts toward the 10 attempts; a valid reply with byte 5 other than 2
+                // is discarded and the frame is sent again.
                 if (lastRecvDataTemp == null || cUdp.eRecvErrorType != ERecvErrorType.None) {
                     i++;
                 } else {
                     if (lastRecvDataTemp[5] == 2) {
                         return 1;
                     }
+                    cUdp.lastRecvDataPara = null;
+                    i++;
                 }
             }
             return -1;

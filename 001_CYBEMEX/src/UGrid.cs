@@ -1849,6 +1849,7 @@ namespace CYBEMEX
 				txtText.Size=size;
 				txtText.MaxLength=colStyle.iLength;
 				txtText.Tag=colStyle;
+				txtText.PasswordChar='\0';
 				txtText.Visible=true;
 				txtText.BringToFront();
 				

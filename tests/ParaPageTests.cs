@@ -232,6 +232,13 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
     public void CallSourcePage()
     {
         RoundTrip("集和字冠", 0, false, false, "FaQiYuanBHYSC", "20", "11");
+        // A call set given a new prefix table gets a copy of table 0, empty columns too.
+        CDBService.ExecuteNonQueryPara("insert into t_prefix (Prefix_num, Row_num, prefix_type, prefix, Duty_type) values ('0', '0', '1', '9', null)");
+        using (WParaNew wParaSet = Open("集和字冠", 0))
+        {
+            Edit(Grid(wParaSet, false), 1, "FaQiYuanZGFXB", "3");
+        }
+        Assert.Equal("9", CDBService.ExecuteScalarPara("select prefix from t_prefix where Prefix_num='3' and prefix_type='1'").ToString());
     }
 
     [Fact]

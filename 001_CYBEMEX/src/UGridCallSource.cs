@@ -825,21 +825,21 @@ namespace CYBEMEX
                 {
                     PrefixNumInfo tempPrefixInfo = new PrefixNumInfo();
                     tempPrefixInfo.Prefix_num = NewprefixNum;
-                    tempPrefixInfo.Row_num = tempdataReader.GetString(1);
+                    tempPrefixInfo.Row_num = tempdataReader[1].ToString();
                     tempPrefixInfo.prefix_type = prefixtype;
-                    tempPrefixInfo.prefix = tempdataReader.GetString(3);
-                    tempPrefixInfo.Duty_type = tempdataReader.GetString(4);
-                    tempPrefixInfo.Route = tempdataReader.GetString(5);
-                    tempPrefixInfo.Num_length = tempdataReader.GetString(6);
-                    tempPrefixInfo.Callee = tempdataReader.GetString(7);
-                    tempPrefixInfo.Callee_index = tempdataReader.GetString(8);
-                    tempPrefixInfo.ReAnalyse = tempdataReader.GetString(9);
-                    tempPrefixInfo.Caller = tempdataReader.GetString(10);
-                    tempPrefixInfo.Caller_index = tempdataReader.GetString(11);
-                    tempPrefixInfo.Identity_select = tempdataReader.GetString(12);
-                    tempPrefixInfo.Fee_code = tempdataReader.GetString(13);
-                    tempPrefixInfo.Wait_Analyse = tempdataReader.GetString(14);
-                    tempPrefixInfo.Wait_AnalyseTime = tempdataReader.GetString(15);
+                    tempPrefixInfo.prefix = tempdataReader[3].ToString();
+                    tempPrefixInfo.Duty_type = tempdataReader[4].ToString();
+                    tempPrefixInfo.Route = tempdataReader[5].ToString();
+                    tempPrefixInfo.Num_length = tempdataReader[6].ToString();
+                    tempPrefixInfo.Callee = tempdataReader[7].ToString();
+                    tempPrefixInfo.Callee_index = tempdataReader[8].ToString();
+                    tempPrefixInfo.ReAnalyse = tempdataReader[9].ToString();
+                    tempPrefixInfo.Caller = tempdataReader[10].ToString();
+                    tempPrefixInfo.Caller_index = tempdataReader[11].ToString();
+                    tempPrefixInfo.Identity_select = tempdataReader[12].ToString();
+                    tempPrefixInfo.Fee_code = tempdataReader[13].ToString();
+                    tempPrefixInfo.Wait_Analyse = tempdataReader[14].ToString();
+                    tempPrefixInfo.Wait_AnalyseTime = tempdataReader[15].ToString();
                     arrayNewPrefix.Add(tempPrefixInfo);
                 }
             }

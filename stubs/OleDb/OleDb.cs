@@ -273,6 +273,11 @@ namespace System.Data.OleDb
 			get { return reader[name]; }
 		}
 
+		public object this[int ordinal]
+		{
+			get { return reader[ordinal]; }
+		}
+
 		public bool Read()
 		{
 			try

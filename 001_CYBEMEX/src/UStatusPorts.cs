@@ -1194,7 +1194,7 @@ namespace CYBEMEX
 		}
 		public void FillNormalTelNew()
 		{
-			for(int i=0;i<16;i++)
+			for(int i=0;i<CStaticManager.PortCount/16;i++)
 			{
 				for(int j=0;j<16;j++)
 				{

@@ -277,7 +277,7 @@ namespace CYBEMEX
         /// </summary>
         private void button1_Click(object sender, System.EventArgs e)
         {
-            if (eColDataType == EColDataType.Text)
+            if (eColDataType == EColDataType.Text || eColDataType == EColDataType.Password)
             {
                 this.rtnObj = this.txtData.Text;
             }

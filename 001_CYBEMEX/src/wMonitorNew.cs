@@ -390,7 +390,9 @@ namespace CYBEMEX
             }
             catch (Exception e1)
             {
+                timer.Stop();
                 MessageBox.Show(e1.ToString());
+                timer.Start();
             } 
         }
         private void toolbar_ButtonClick(object sender, ToolBarButtonClickEventArgs e)
@@ -408,6 +410,7 @@ namespace CYBEMEX
 
         public void ClickNode(string NodeName)
         {
+            TabPage before = tabControl1.SelectedTab;
             switch (NodeName)
             {
                 case "端口状态":
@@ -417,9 +420,11 @@ namespace CYBEMEX
                     tabControl1.SelectedTab = tabCCB;
                     break;
             }
-            // Called directly because setting SelectedTab to the tab already selected raises no
-            // SelectedIndexChanged, and the view still has to be loaded and shown.
-            tabControl1_SelectedIndexChanged(null, null);
+            // Called directly only when the tab stays the same, because setting SelectedTab to the
+            // tab already selected raises no SelectedIndexChanged, and the view still has to be
+            // loaded and shown.
+            if (tabControl1.SelectedTab == before)
+                tabControl1_SelectedIndexChanged(null, null);
         }
 
         /// <summary>

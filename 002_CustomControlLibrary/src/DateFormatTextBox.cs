@@ -19,6 +19,8 @@ namespace CustomControlLibrary
         /// </summary>
         [DllImport("user32",EntryPoint="MessageBeep")]
         public static extern bool MessageBeep();
+        [DllImport("user32",EntryPoint="MessageBeep")]
+        private static extern bool MessageBeep(uint uType);
         [DllImport("user32",EntryPoint="GetCaretPos")]
         public static extern bool GetCaretPos(ref Point lpPoint);
         [DllImport("user32",EntryPoint="SetCaretPos")]
@@ -251,22 +253,25 @@ namespace CustomControlLibrary
             else if(vk==35) //按下END键
             {
                 SetCaret(5);
+                isEndPos = true;
                 return false;
             }
             else if(vk==36) //按下Home键
             {
                 SetCaret(0);
+                isEndPos = false;
                 return false;
             }
             else
             {
-                MessageBeep();
+                MessageBeep(0);
                 return true;
             }
         }
 
         protected override void OnLeave(EventArgs e)
         {
+            base.OnLeave(e);
             ValidateData();
         }
         

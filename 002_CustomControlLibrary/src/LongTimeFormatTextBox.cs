@@ -16,6 +16,8 @@ namespace CustomControlLibrary
     {
         [DllImport("user32",EntryPoint="MessageBeep")]
         public static extern bool MessageBeep();
+        [DllImport("user32",EntryPoint="MessageBeep")]
+        private static extern bool MessageBeep(uint uType);
         [DllImport("user32",EntryPoint="GetCaretPos")]
         public static extern bool GetCaretPos(ref Point lpPoint);
         [DllImport("user32",EntryPoint="SetCaretPos")]
@@ -246,16 +248,18 @@ namespace CustomControlLibrary
             else if(vk==35) //按下END键
             {
                 SetCaret(8);
+                isEndPos = true;
                 return false;
             }
             else if(vk==36) //按下Home键
             {
                 SetCaret(0);
+                isEndPos = false;
                 return false;
             }
             else
             {
-                MessageBeep();
+                MessageBeep(0);
                 return true;
             }
         }
@@ -264,6 +268,7 @@ namespace CustomControlLibrary
         protected override void OnLeave(EventArgs e)
         {
             ValidateData();
+            base.OnLeave(e);
         }
         
 

@@ -154,7 +154,7 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
     }
 
     // The key messages a keyboard sends for each character, handed to the focused box.
-    static void Type(Control box, string text)
+    internal static void Type(Control box, string text)
     {
         box.Focus();
         MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Hidden);

@@ -30,4 +30,27 @@ public class TextBoxTests
             Assert.Equal("2_:__", box.Text);
         }
     }
+
+    // The numeric box checks the value the digit makes where the caret is, and refuses the
+    // characters whose codes are those of the Delete, Home, End and arrow keys.
+    [Fact]
+    public void NumberFormatTextBoxChecksTheDigitWhereItGoes()
+    {
+        using (Form form = new Form())
+        {
+            NumberFormatTextBox box = new NumberFormatTextBox();
+            box.MaxNum = 150;
+            form.Controls.Add(box);
+            form.Show();
+            box.Text = "19";
+            box.SelectionStart = 2;
+            ParaPageTests.Type(box, "0");
+            Assert.Equal("19", box.Text);
+            box.SelectionStart = 1;
+            ParaPageTests.Type(box, "2");
+            box.SelectionStart = 3;
+            ParaPageTests.Type(box, ".'");
+            Assert.Equal("129", box.Text);
+        }
+    }
 }

@@ -92,7 +92,7 @@ namespace CustomControlLibrary
                     else
                         str = this.Text+(vk-48);
                 }
-                else if (pos==(this.Text.Length-1)) //光标指向最后
+                else if (pos==(this.Text.Length-1) && pt.X > GetPositionFromCharIndex(pos).X) //光标指向最后
                 {
                     str = this.Text+(vk-48);
                 }
@@ -127,8 +127,8 @@ namespace CustomControlLibrary
                 return this.ProcessKeyPreview(ref m);
                 
             }
-            else if ((vk == 8) || (vk == 46) || (vk == 36) ||
-                (vk == 35) ||(vk==37)||(vk==39))
+            else if ((vk == 8) || (m.Msg != 0x0102 && ((vk == 46) || (vk == 36) ||
+                (vk == 35) ||(vk==37)||(vk==39))))
                 //输入退格，del，home，end光标键
             {
                 // Backspace (8), Delete (46), Home (36), End (35), Left (37) and Right (39) are

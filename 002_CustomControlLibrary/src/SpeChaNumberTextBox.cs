@@ -45,6 +45,7 @@ namespace CustomControlLibrary
             // 131072 is Keys.Control. While Ctrl is held, every key character is blocked.
             if(((int)Control.ModifierKeys & 131072)==131072)
                  e.Handled=true;
+            base.OnKeyPress(e);
         }
 
         public string firstText;

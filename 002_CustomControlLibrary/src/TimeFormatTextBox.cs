@@ -19,6 +19,8 @@ namespace CustomControlLibrary
 
 		[DllImport("user32",EntryPoint="MessageBeep")]
 		public static extern bool MessageBeep();
+		[DllImport("user32",EntryPoint="MessageBeep")]
+		private static extern bool MessageBeep(uint uType);
 		[DllImport("user32",EntryPoint="GetCaretPos")]
 		public static extern bool GetCaretPos(ref Point lpPoint);
 		[DllImport("user32",EntryPoint="SetCaretPos")]
@@ -190,16 +192,18 @@ namespace CustomControlLibrary
 			else if(vk==35) //按下END键
 			{
 				SetCaret(5);
+				isEndPos = true;
 				return false;
 			}
 			else if(vk==36) //按下Home键
 			{
 				SetCaret(0);
+				isEndPos = false;
 				return false;
 			}
 			else
 			{
-				MessageBeep();
+				MessageBeep(0);
 				return true;
 			}
 		}
@@ -210,6 +214,7 @@ namespace CustomControlLibrary
 		{
 			// The text is saved so that a failed check on leave can restore it.
 			strLastText = this.Text;
+			base.OnEnter(e);
 		}
 
 		//失去焦点，进行数据验证
@@ -218,6 +223,7 @@ namespace CustomControlLibrary
 			// A failed check puts back the text from when the box was entered.
 			if (ValidateData() < 1)	//验证失败
 				this.Text = strLastText;
+			base.OnLeave(e);
 		}
 		
 

@@ -24,6 +24,8 @@ namespace CustomControlLibrary
 		/// <returns></returns>
 		[DllImport( "user32", EntryPoint="MessageBeep" )]
 		public static extern bool MessageBeep();
+		[DllImport( "user32", EntryPoint="MessageBeep" )]
+		private static extern bool MessageBeep(uint uType);
 		/// <summary>
 		/// 取光标位置API
 		/// </summary>
@@ -223,7 +225,7 @@ namespace CustomControlLibrary
 			}
 			else 
 			{
-				MessageBeep();
+				MessageBeep(0);
 				// Any other key beeps and is reported as processed.
 				return true;
 			}
@@ -236,6 +238,7 @@ namespace CustomControlLibrary
 		protected override void OnLeave(EventArgs e)
 		{
 			ValidateData();//验证合法性
+			base.OnLeave(e);
 		}
 
 		

@@ -24,6 +24,8 @@ namespace CustomControlLibrary
 		/// <returns></returns>
 		[DllImport( "user32", EntryPoint="MessageBeep" )]
 		public static extern bool MessageBeep();
+		[DllImport( "user32", EntryPoint="MessageBeep" )]
+		private static extern bool MessageBeep(uint uType);
 		/// <summary>
 		/// 取光标位置API
 		/// </summary>
@@ -249,16 +251,18 @@ namespace CustomControlLibrary
 			else if ( nTmp == (int)Keys.End )
 			{
 				SetCaret(5);	//Home-End
+				isEndPos = true;
 				return false;
 			}
 			else if ( nTmp == (int)Keys.Home )
 			{
 				SetCaret(0);
+				isEndPos = false;
 				return false;
 			}
 			else 
 			{
-				MessageBeep();
+				MessageBeep(0);
 				return true;
 			}
 		}
@@ -270,6 +274,7 @@ namespace CustomControlLibrary
 		protected override void OnLeave(EventArgs e)
 		{
 			ValidateData();//验证合法性
+			base.OnLeave(e);
 		}
 
 		private void ValidateData()

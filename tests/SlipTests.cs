@@ -8,7 +8,7 @@ using Xunit;
 
 public class SlipTests
 {
-    // Issue 12 item 1: clearing the marks of the row keyed 0,1 keeps those of the row keyed 0,12.
+    // Clearing the marks of the row keyed 0,1 keeps those of the row keyed 0,12.
     [Fact]
     public void ClearingARowsMarksKeepsTheRowWhoseKeyItBegins()
     {
@@ -46,7 +46,7 @@ public class SlipTests
         public void Decode(byte[] data, DataRow row) { SetDataRow(data, row); }
     }
 
-    // Issue 12 item 6: a trunk number without a colon, "312", is module 3 port 12, as "3:12" is.
+    // A trunk number without a colon, "312", is module 3 port 12, as "3:12" is.
     [Fact]
     public void TrunkNumberWithoutColonIsModuleThenPort()
     {
@@ -85,7 +85,7 @@ public class CallSourceSlipTests : IClassFixture<DeviceLink>
         return CDBService.ExecuteScalarPara("select ReAnalyse from t_prefix where Prefix_num='0' and prefix_type='0' and prefix='8'").ToString();
     }
 
-    // Issue 12 item 3: writing the selected call set sends its prefix rows' stored ReAnalyse, and
+    // Writing the selected call set sends its prefix rows' stored ReAnalyse, and
     // reading it back saves the value the device holds.
     [Fact]
     public void SelectedCallSetWriteAndReadCarryReAnalyse()

@@ -130,8 +130,8 @@ namespace CYBEMEX
             arrayNotAllowVerify.Add("Row_num");
             arrayNotAllowModify.Add("Prefix_num");
             arrayNotAllowModify.Add("Row_num");
-            // The primary key is searched as (Prefix_num, Row_num, prefix_type) in PrepareNewRow,
-            // so the table key must have three columns in that order.
+            // PrepareNewRow searches the data table's primary key, which DSPara gives the three
+            // columns (Prefix_num, Row_num, prefix_type); the grid's key is the two the frames carry.
             cDGridStyle.RegisterColKey("Prefix_num", "Row_num");
         }
         #endregion

@@ -440,12 +440,12 @@ namespace CYBEMEX
             sftmp.LineAlignment = StringAlignment.Center;
             sftmp.Alignment = StringAlignment.Center;
             SolidBrush b = new SolidBrush(CStaticManager.colorBackgroud);
-            Font fc = new Font("宋体", (float)9f);
+            Font fc = new Font("宋体", 9f);
             for (int i = 0; i < this.tabControl1.TabPages.Count; i++)
             {
                 Rectangle r = this.tabControl1.GetTabRect(i);
                 e.Graphics.FillRectangle(b, r);
-                e.Graphics.DrawString(this.tabControl1.TabPages[i].Text, fc, new SolidBrush(Color.Black), (System.Drawing.RectangleF)r, sftmp);
+                e.Graphics.DrawString(this.tabControl1.TabPages[i].Text, fc, new SolidBrush(Color.Black), r, sftmp);
             }
         }
 

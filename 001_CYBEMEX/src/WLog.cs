@@ -188,7 +188,7 @@ namespace CYBEMEX
 			this.Name = "WLog";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "日志";
-			this.Load += new System.EventHandler(this.WSetRight_Load);
+			this.Load += new System.EventHandler(this.WLog_Load);
 			this.panel1.ResumeLayout(false);
 			this.panel2.ResumeLayout(false);
 			this.panel3.ResumeLayout(false);
@@ -213,7 +213,7 @@ namespace CYBEMEX
 		/// The grid is set to notpopup before the first Query. The first load uses the default
 		/// picker values.
 		/// </summary>
-		private void WSetRight_Load(object sender, System.EventArgs e)
+		private void WLog_Load(object sender, System.EventArgs e)
 		{
 			uGridLog1.notpopup=true;
 

@@ -97,6 +97,19 @@ public class MonitorTests : IClassFixture<DeviceLink>
             // Each reply goes back to the device with bytes 5 and 7 set to 1.
             Assert.Equal(1, device.cUdp.lastSendDataStatus[5]);
             Assert.Equal(1, device.cUdp.lastSendDataStatus[7]);
+
+            // Port 2 of another module goes busy, idle and busy again, then idle: each report
+            // counts, though module 0's frame and the port's own older ones are stored.
+            byte[] idle = new byte[123];
+            idle[9] = 2;
+            idle[30] = 0x01; idle[31] = 0x01;
+            byte[] busy = (byte[])idle.Clone();
+            busy[12] = 0x04;
+            foreach (byte[] frame in new byte[][] { busy, idle, busy, idle })
+            {
+                view.SetStatus((byte[])frame.Clone(), 9);
+                Assert.Equal(frame == busy ? 3 : 2, view.fgGrid.Rows.Count);
+            }
         }
     }
 }

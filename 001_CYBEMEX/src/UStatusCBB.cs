@@ -327,13 +327,13 @@ namespace CYBEMEX
 				}
 				returnData[122]				= (byte)(iTemp%256)		;
 				bool bFind					= false													;
-				// The loop returns at the first stored frame for which bFind is false, which
-				// includes any frame of another module.
-				for(int i=0;i<this.arrayFrame.Count;i++)
+				// Only the newest stored frame of the same module and port counts: when it equals
+				// the reply, the reply is a repeat and is only echoed.
+				for(int i=this.arrayFrame.Count-1;i>=0;i--)
 				{
 					bFind					= false													;
 					StruFrame frameTemp		= (StruFrame)arrayFrame[i]								;
-					if(frameTemp.modNum==modNum)
+					if(frameTemp.modNum==modNum && frameTemp.recvFrame[8]==returnData[8] && frameTemp.recvFrame[9]==returnData[9])
 					{
 						byte[] data			= frameTemp.recvFrame									;
 						// Compares bytes 6 up to Length-3, leaving out the two trailing bytes.
@@ -344,12 +344,13 @@ namespace CYBEMEX
 								bFind		= true													;
 							}
 						}
-					}
-					if(!bFind)
-					{
-						cFrameManager.cUdp.send(returnData,modNum)									;
-						iTick					= System.Environment.TickCount						;
-						return																		;
+						if(!bFind)
+						{
+							cFrameManager.cUdp.send(returnData,modNum)								;
+							iTick				= System.Environment.TickCount						;
+							return																	;
+						}
+						break																		;
 					}
 				}
 				StruFrame recvFrame		= new StruFrame()										;

@@ -8,7 +8,7 @@ using Xunit;
 
 public class SlipTests
 {
-    // Clearing the marks of the row keyed 0,1 keeps those of the row keyed 0,12.
+    // Clearing the marks of the row keyed 0,1 keeps those of the rows keyed 0,12 and 0,1-2.
     [Fact]
     public void ClearingARowsMarksKeepsTheRowWhoseKeyItBegins()
     {
@@ -22,8 +22,9 @@ public class SlipTests
             grid.dtDataTable.Columns.Add("name");
             grid.dtDataTable.Rows.Add("0", "1", "a");
             grid.dtDataTable.Rows.Add("0", "12", "b");
+            grid.dtDataTable.Rows.Add("0", "1-2", "c");
             CDGDataColorManager marks = grid.cDGDataColorManager;
-            for (int row = 0; row < 2; row++)
+            for (int row = 0; row < 3; row++)
             {
                 marks.AddModifyData(row, "name");
                 marks.AddVerifyData(row, "row_num");
@@ -36,6 +37,8 @@ public class SlipTests
             Assert.Equal(Color.Empty, marks.GetDisplayColor(0, "row_num"));
             Assert.Equal(Color.Aqua, marks.GetDisplayColor(1, "name"));
             Assert.Equal(Color.Wheat, marks.GetDisplayColor(1, "row_num"));
+            Assert.Equal(Color.Aqua, marks.GetDisplayColor(2, "name"));
+            Assert.Equal(Color.Wheat, marks.GetDisplayColor(2, "row_num"));
         }
     }
 

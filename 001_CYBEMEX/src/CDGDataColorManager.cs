@@ -49,8 +49,9 @@ namespace CYBEMEX
 			string temp = GetKeyValue(rowNum) ;
 			for(int i=0; i<arrayModifyData.Count; i++)
 			{
-				// This matches entries by prefix. The key ends in '-', so "-1-" does not match "-12-".
-				if(arrayModifyData[i].ToString().IndexOf(temp) == 0)
+				// An entry is the key and a column name, which holds no '-', so "-1-" matches neither
+				// "-12-" nor "-1-2-".
+				if(arrayModifyData[i].ToString().IndexOf(temp) == 0 && arrayModifyData[i].ToString().IndexOf('-', temp.Length) < 0)
 				{
 					arrayModifyData.RemoveAt(i) ;
 					i--;
@@ -75,7 +76,7 @@ namespace CYBEMEX
 			string temp = GetKeyValue(rowNum) ;
 			for(int i=0; i<arrayVerifyData.Count; i++)
 			{
-				if(arrayVerifyData[i].ToString().IndexOf(temp) == 0)
+				if(arrayVerifyData[i].ToString().IndexOf(temp) == 0 && arrayVerifyData[i].ToString().IndexOf('-', temp.Length) < 0)
 				{
 					arrayVerifyData.RemoveAt(i) ;
 					i--;

@@ -293,6 +293,22 @@ public class ParaPageTests : IClassFixture<DeviceLink>, IDisposable
             Assert.Equal("1", ivr.dtDataTable.Rows[0]["nodeid"].ToString());
             Assert.Equal(1, ivr.DownLoadIVRProcess(0));
             Assert.Equal(1, ivr.GetIVRProcess(0));
+
+            // A key added from the root's menu and saved at once goes into its own row and node.
+            TreeView tree = (TreeView)ivr.Controls.Find("treeView1", true)[0];
+            tree.SelectedNode = tree.Nodes[0];
+            string rootText = tree.Nodes[0].Text;
+            typeof(UGridIVRInside).GetMethod("menuHandleDail_Click", Hidden).Invoke(ivr, new object[] { null, EventArgs.Empty });
+            typeof(UGridIVRInside).GetMethod("btnNumSave_Click", Hidden).Invoke(ivr, new object[] { null, EventArgs.Empty });
+            Assert.Equal(rootText, tree.Nodes[0].Text);
+            Assert.Equal(tree.Nodes[0].Nodes[0].Text, CDBService.ExecuteScalarPara("select nodetext from t_ivrinside where group_id=0 and nodeid=2"));
+        }
+        // A voice key whose follow-up the device has not given (para_type -1) is still shown.
+        CDBService.ExecuteNonQueryPara("update t_ivrinside set num_fun=0, num_endqueue='33', nodetext='' where group_id=0 and nodeid=2");
+        using (WParaNew wParaSet = Open("ACD配置", 0))
+        {
+            TreeView tree = (TreeView)wParaSet.uCurrentContainerMyControl.Controls.Find("treeView1", true)[0];
+            Assert.Single(tree.Nodes[0].Nodes);
         }
         RoundTrip("ACD配置", 1, false, false, "queue_num", "1234", "");
         RoundTrip("ACD配置", 2, false, false, "phone_num", "8000", "");

@@ -955,8 +955,8 @@ namespace CYBEMEX
         }
 
         /// <summary>
-        /// Adds a child under the selected node. A row is written at once with num_fun 1 and
-        /// para_type -1, and the user then edits and saves it.
+        /// Adds a child under the selected node and selects it. A row is written at once with
+        /// num_fun 1 and para_type -1, and the user then edits and saves it.
         /// </summary>
         private void menuHandleDail_Click(object sender, EventArgs e)
         {
@@ -1005,6 +1005,7 @@ namespace CYBEMEX
             tn.Tag = ivrInfo;
             treeView1.SelectedNode.Nodes.Add(tn);
             treeView1.SelectedNode.Expand();
+            treeView1.SelectedNode = tn;
         }
 
         /// <summary>
@@ -1251,7 +1252,7 @@ namespace CYBEMEX
                     {
                         readyToReciveNextNum = true;// 本项选择后会直接收号
                         tmptxt = tmptxt + this.GetIVRStr(int.Parse(rv["num_endqueue"].ToString()))
-                            + " 后续处理方式:" + this.ivrTypeDes[ipara_type];
+                            + " 后续处理方式:" + (ipara_type < 0 ? "" : this.ivrTypeDes[ipara_type]);
                         if (ipara_type == 0)
                             tmptxt += rv["para_endqueue"].ToString();
                     }
@@ -1612,8 +1613,8 @@ namespace CYBEMEX
 
         /// <summary>
         /// Writes flow groupid to the devices. It sends one root frame, then one level frame for
-        /// each non-root node whose para_type is not -1. Returns the last send result, or -1 on any
-        /// exception.
+        /// each non-root node whose para_type is not -1. Stops at the first failed frame and returns
+        /// its result, else 1; -1 on any exception.
         /// </summary>
         public int DownLoadIVRProcess(int groupid)
         {
@@ -1801,6 +1802,8 @@ namespace CYBEMEX
                     }
 
                     iret = IVRSetLevelProcess(groupid, _levelnum, byWrite);
+                    if (iret < 0)
+                    { return iret; }
                 }
                 return iret;
             }
@@ -1869,8 +1872,8 @@ namespace CYBEMEX
             }
             catch
             {
-                // An exception yields 1.
-                result = 1;
+                // An exception yields -1, a failed write.
+                result = -1;
             }
             return result;
         }
@@ -1907,7 +1910,7 @@ namespace CYBEMEX
             }
             catch
             {
-                result = 1;
+                result = -1;
             }
             return result;
         }

@@ -102,6 +102,7 @@ public class SubPageTests : IClassFixture<DeviceLink>, IDisposable
             Assert.Equal("前台", Value("select flex_remark from t_branch where Modual_num='0' and Port_no=2"));
             Assert.Equal("120", Value("select Call_source from t_branch where Modual_num='0' and Port_no=2"));
             Assert.Equal("8002", Value("select Flex_code1 from t_branch where Modual_num='0' and Port_no=2"));
+            Assert.Equal("1", Value("select count(*) from t_userlogin where remark='修改 0:2线路配置: 终端标注 由  改为 前台'"));
             // A terminal call set new to t_call_source is registered there.
             Assert.Equal("1", Value("select count(*) from t_call_source where FaQiYuanTZM=120 and source_type_CN='本局集'"));
             Assert.DoesNotContain(boxes.texts, t => t.Contains("失败"));
